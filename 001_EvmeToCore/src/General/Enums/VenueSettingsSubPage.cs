@@ -1,0 +1,9 @@
+namespace EvmeTo.Core.General.Enums {
+    /// <summary>
+    /// Sub-pages of the venue settings flow, where the venue is set before the entrance.
+    /// </summary>
+    public enum VenueSettingsSubPage  {
+       SetVenue,
+       SetEntrance
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvmeTo.Core.Scanning.Enums {
+    /// <summary>
+    /// Reported through ConnectionStateChanged.
+    /// </summary>
+    public enum ScannerConnectionState {
+        Disconnected,
+        Connected,
+    }
+}

@@ -1,0 +1,40 @@
+using Xamarin.Forms;
+
+namespace EvmeTo.Core.UI.Behaviors
+{
+    public class EntryLengthValidatorBehavior : Behavior<Entry>
+    {
+        public int MaxLength { get; set; }
+
+        protected override void OnAttachedTo(Entry bindable)
+        {
+            base.OnAttachedTo(bindable);
+            bindable.TextChanged += OnEntryTextChanged;
+        }
+
+        protected override void OnDetachingFrom(Entry bindable)
+        {
+            base.OnDetachingFrom(bindable);
+            bindable.TextChanged -= OnEntryTextChanged;
+        }
+
+        private void OnEntryTextChanged(object sender, TextChangedEventArgs e)
+        {
+            var entryBox = sender as Entry;
+
+            if (entryBox == null)
+            {
+                return;
+            }
+
+            // The trim repeats through the re-raised TextChanged until Length is at most
+            // MaxLength. With MaxLength 0, any typed character is removed again.
+            if (entryBox.Text.Length > MaxLength)
+            {
+                var lastChar = entryBox.Text;
+                lastChar = lastChar.Remove(lastChar.Length - 1);
+                entryBox.Text = lastChar;
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using EvmeTo.Core.UI.Pages;
+using EvmeTo.Core.UI.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace EvmeTo.Core.UI.Controls
+{
+    [XamlFilePath("Controls/InlineMessageBox.xaml")]
+    public partial class InlineMessageBox : ViewBase<InlineMessageBoxViewModel>
+    {
+        /// <summary>
+        /// Built without navigation parameters, so the base view receives null.
+        /// </summary>
+        public InlineMessageBox() : base(null)
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+
+namespace EvmeTo.Core.UI.Styles
+{
+    [XamlFilePath("Styles/ColorsResources.xaml")]
+    public partial class ColorsResources
+    {
+        /// <summary>
+        /// Loads the XAML colour resources.
+        /// </summary>
+        public ColorsResources()
+        {
+            InitializeComponent();
+        }
+    }
+}

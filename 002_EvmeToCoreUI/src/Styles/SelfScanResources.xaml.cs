@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+
+namespace EvmeTo.Core.UI.Styles
+{
+    [XamlFilePath("Styles/SelfScanResources.xaml")]
+    public partial class SelfScanResources
+    {
+        /// <summary>
+        /// Loads the XAML self-scan resources.
+        /// </summary>
+        public SelfScanResources()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Android.Widget;
+using EvmeTo.Core.UI.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace EvmeTo.Droid.UI.CustomRenderers
+{
+    /// <summary>
+    /// Centers the image at its own size without scaling it to the view.
+    /// </summary>
+    public class ExtendedImageRenderer : ImageRenderer
+    {
+        public ExtendedImageRenderer(Android.Content.Context context) : base(context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Image> e)
+        {
+            base.OnElementChanged(e);
+
+            Control.SetScaleType(ImageView.ScaleType.Center);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Device.Sdk
+{
+	public partial class MsrManager
+	{
+		public sealed partial class AtrOnMode : global::Java.Lang.Enum
+		{
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='device.sdk']/class[@name='MsrManager']/class[@name='AtrOnMode']/field[@name='EMV']"
+			[Register ("EMV")]
+			public static global::Device.Sdk.MsrManager.AtrOnMode Emv {
+				get {
+					const string __id = "EMV.Ldevice/sdk/MsrManager$AtrOnMode;";
+		
+					var __x = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Device.Sdk.MsrManager.AtrOnMode> (__x.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='device.sdk']/class[@name='MsrManager']/class[@name='AtrOnMode']/field[@name='ISO']"
+			[Register ("ISO")]
+			public static global::Device.Sdk.MsrManager.AtrOnMode Iso {
+				get {
+					const string __id = "ISO.Ldevice/sdk/MsrManager$AtrOnMode;";
+		
+					var __x = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Device.Sdk.MsrManager.AtrOnMode> (__x.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("device/sdk/MsrManager$AtrOnMode", typeof (AtrOnMode));
+
+			internal static new IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal AtrOnMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='MsrManager']/class[@name='AtrOnMode']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Ldevice/sdk/MsrManager$AtrOnMode;", "")]
+			public static unsafe global::Device.Sdk.MsrManager.AtrOnMode ValueOf (string name)
+			{
+				const string __id = "valueOf.(Ljava/lang/String;)Ldevice/sdk/MsrManager$AtrOnMode;";
+			
+				var native_name = JNIEnv.NewString (name);
+				try {
+					var __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_name);
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+					return global::Java.Lang.Object.GetObject<global::Device.Sdk.MsrManager.AtrOnMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='MsrManager']/class[@name='AtrOnMode']/method[@name='values' and count(parameter)=0]"
+			[Register ("values", "()[Ldevice/sdk/MsrManager$AtrOnMode;", "")]
+			public static unsafe global::Device.Sdk.MsrManager.AtrOnMode[] Values ()
+			{
+				const string __id = "values.()[Ldevice/sdk/MsrManager$AtrOnMode;";
+			
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return (global::Device.Sdk.MsrManager.AtrOnMode[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Device.Sdk.MsrManager.AtrOnMode));
+			}
+
+		}
+	}
+}
