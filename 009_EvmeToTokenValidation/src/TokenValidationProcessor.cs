@@ -237,7 +237,7 @@ namespace EvmeTo.TokenValidation
         {
             var result = new TokenValidationResult
             {
-                ValidatorType = ValidatorType.System,
+                ValidatorType = ValidatorType.Fallback,
                 CorrectnessProbability = 0,
                 TokenValidity = TokenValidity.Unknown,
                 ProcessingMessage = ValidationErrorMessage

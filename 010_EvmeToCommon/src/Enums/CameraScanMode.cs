@@ -1,0 +1,10 @@
+namespace EvmeTo.Common.Enums
+{
+    public enum CameraScanMode
+    {
+        Single,
+        Continuous,
+        Manual,
+        SelfScan
+    }
+}

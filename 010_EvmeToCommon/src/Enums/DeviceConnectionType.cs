@@ -1,0 +1,10 @@
+namespace EvmeTo.Common.Enums
+{
+    public enum DeviceConnectionType
+    {
+        None,
+        Wifi,
+        Mobile,
+        Other
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvmeTo.Common.Enums
+{
+    public enum LogLevel
+    {
+        Info,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,11 @@
+namespace EvmeTo.Common.Enums.Rules
+{
+    public enum CriteriaOperator
+    {
+        EqualTo,
+        NotEqualTo,
+        In,
+        NotIn,
+        Between
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvmeTo.Common.Enums.Rules
+{
+    public enum RuleType
+    {
+        EntranceScan,
+        ExitScan,
+        Message
+    }
+}

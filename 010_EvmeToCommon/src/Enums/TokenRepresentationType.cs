@@ -1,0 +1,11 @@
+namespace EvmeTo.Common.Enums
+{
+    public enum TokenRepresentationType
+    {
+        Unknown,
+        Barcode,
+        NfcTagId,
+        MOBILE,
+        PAPER
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace EvmeTo.Common.Models
+{
+    public class FullHighAvailabilitySyncState : HighAvailabilitySyncState
+    {
+        public DateTimeOffset LastUpdatedTime { get; set; }
+    }
+}
