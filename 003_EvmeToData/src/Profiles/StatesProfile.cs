@@ -18,7 +18,7 @@ namespace EvmeTo.Data.Profiles
                 .ForMember(d => d.BatteryLevel, expression => expression.MapFrom(device => device.StatsInfo != null ? device.StatsInfo.BatteryLevel : 0))
                 .ForMember(d => d.ScanRejectLevel, expression => expression.MapFrom(device => device.StatsInfo != null ? device.StatsInfo.ScanRejectLevel : 0))
                 .ReverseMap()
-                    .ForMember(d => d.StatsInfo, expression => expression.Condition(ctx => ctx.DestinationValue != null))
+                    .ForMember(d => d.StatsInfo, expression => expression.Condition((stateDevice, device, sourceStatsInfo, statsInfo) => statsInfo != null))
                     ;
             CreateMap<Common.Entrance, Data.StateEntrance>().ReverseMap();
             CreateMap<Common.Venue, Data.StateVenue>().ReverseMap();
