@@ -17,19 +17,13 @@ using Thrift.Processor;
 
 using NodaTime;
 using NodaTime.Text;
-using Evmeto.Services.AccessControl.Common;
 using Evmeto.Services.AccessControl.Physical;
 using Evmeto.Services.AccessControl.Reports;
 using Evmeto.Services.AccessControl.Rules;
-using Evmeto.Services.AccessControl.Rules.Introspection;
 using Evmeto.Services.AccessControl.Tokens;
 using Evmeto.Services.AccessControl.Tokens.Events;
 using Evmeto.Services.AccessControl.Tokens.Sources;
-using Evmeto.Services.AccessControl.Tokens.Representations;
-using Evmeto.Services.AccessControl.Tokens.Representations.Devices;
 using Evmeto.Services.AccessControl.Devices;
-using Evmeto.Services.AccessControl.Devices.Commands;
-using Evmeto.Services.AccessControl.Physical.Identifiers;
 
 namespace Evmeto.Services.AccessControl
 {
@@ -38,6 +32,11 @@ namespace Evmeto.Services.AccessControl
     
     public partial class getStatisticsByEventResult : TBase, TUnionBase
     {
+      private List<global::Evmeto.Services.AccessControl.Reports.Statistics> _success;
+      private TEntityNotFoundException _ex;
+
+      public Isset __isset;
+
       /// <summary>
       /// Result record for the statistics call, encoded as a Thrift struct that carries either the
       /// returned list or the declared exception. Isset records which properties were assigned

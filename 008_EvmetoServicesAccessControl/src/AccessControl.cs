@@ -7,6 +7,26 @@ namespace Evmeto.Services.AccessControl
   {
       public partial class getRuleByIdArgs : Thrift.Protocol.TBase, Thrift.Protocol.TUnionBase
       {
+        private string _ruleId;
+
+        public string RuleId
+        {
+          get
+          {
+            return _ruleId;
+          }
+          set
+          {
+            __isset.ruleId = true;
+            this._ruleId = value;
+          }
+        }
+
+
+        public Isset __isset;
+
+        public getRuleByIdArgs() {
+        }
 
         /// <summary>
         /// Presence flags are kept apart from the values, so Equals, GetHashCode and WriteAsync can
@@ -1146,6 +1166,37 @@ namespace Evmeto.Services.AccessControl
           {
             oprot.DecrementRecursionDepth();
           }
+        }
+
+        public override bool Equals(object that)
+        {
+          var other = that as deleteRuleResult;
+          if (other == null) return false;
+          if (ReferenceEquals(this, other)) return true;
+          return ((__isset.ex == other.__isset.ex) && ((!__isset.ex || (System.Object.Equals(Ex, other.Ex)))));
+        }
+
+        public override int GetHashCode() {
+          int hashcode = 157;
+          unchecked {
+            if (__isset.ex)
+            hashcode = (hashcode * 397) + Ex.GetHashCode();
+          }
+          return hashcode;
+        }
+
+        public override string ToString() {
+          var __sb = new System.Text.StringBuilder("deleteRule_result(");
+          bool __first = true;
+          if (Ex != null && __isset.ex)
+          {
+            if(!__first) { __sb.Append(", "); }
+            __first = false;
+            __sb.Append("Ex: ");
+            __sb.Append(Ex== null ? "<null>" : Ex.ToString());
+          }
+          __sb.Append(")");
+          return __sb.ToString();
         }
 
       }

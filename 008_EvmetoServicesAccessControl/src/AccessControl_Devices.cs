@@ -1,6 +1,63 @@
 namespace Evmeto.Services.AccessControl {
   public partial class AccessControl_Devices {
     public partial class AsyncProcessor : Thrift.Processor.ITAsyncProcessor {
+      private IAsync _iAsync;
+
+      /// <summary>
+      /// Serves calls through the given handler. Each wire name maps to the method that handles it.
+      /// </summary>
+      public AsyncProcessor(IAsync iAsync) {
+        _iAsync = iAsync;
+        processMap_["login"] = login_ProcessAsync;
+        processMap_["validate"] = validate_ProcessAsync;
+        processMap_["logout"] = logout_ProcessAsync;
+        processMap_["createDevice"] = createDevice_ProcessAsync;
+        processMap_["updateDevice"] = updateDevice_ProcessAsync;
+        processMap_["getDeviceById"] = getDeviceById_ProcessAsync;
+        processMap_["getDeviceByVendorId"] = getDeviceByVendorId_ProcessAsync;
+        processMap_["associateDevice"] = associateDevice_ProcessAsync;
+        processMap_["getVenues"] = getVenues_ProcessAsync;
+        processMap_["getVenueById"] = getVenueById_ProcessAsync;
+        processMap_["getNextActiveEventForVenue"] = getNextActiveEventForVenue_ProcessAsync;
+        processMap_["getEntrancesForNextActiveEventForVenue"] = getEntrancesForNextActiveEventForVenue_ProcessAsync;
+        processMap_["entrance"] = entrance_ProcessAsync;
+        processMap_["exit"] = exit_ProcessAsync;
+        processMap_["query"] = query_ProcessAsync;
+        processMap_["submitOfflineTokenEventsAsync"] = submitOfflineTokenEventsAsync_ProcessAsync;
+        processMap_["getStatisticsByEvent"] = getStatisticsByEvent_ProcessAsync;
+        processMap_["getTokens"] = getTokens_ProcessAsync;
+        processMap_["getHighAvailabilityData"] = getHighAvailabilityData_ProcessAsync;
+      }
+
+      protected delegate System.Threading.Tasks.Task ProcessFunction(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken);
+      protected System.Collections.Generic.Dictionary<string, ProcessFunction> processMap_ = new System.Collections.Generic.Dictionary<string, ProcessFunction>();
+
+      /// <summary>
+      /// Reads one message and hands it to the method registered for its name. An unknown name is
+      /// skipped and answered with an UnknownMethod exception message. Returns false when the
+      /// transport raises an IOException; other transport errors propagate.
+      /// </summary>
+      public async System.Threading.Tasks.Task<bool> ProcessAsync(Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken = default) {
+        try {
+          Thrift.Protocol.Entities.TMessage msg = await iprot.ReadMessageBeginAsync(cancellationToken);
+          processMap_.TryGetValue(msg.Name, out ProcessFunction fn);
+          if (fn == null) {
+            await Thrift.Protocol.Utilities.TProtocolUtil.SkipAsync(iprot, Thrift.Protocol.Entities.TType.Struct, cancellationToken);
+            await iprot.ReadMessageEndAsync(cancellationToken);
+            Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.UnknownMethod, "Invalid method name: '" + msg.Name + "'");
+            await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage(msg.Name, Thrift.Protocol.Entities.TMessageType.Exception, msg.SeqID), cancellationToken);
+            await x.WriteAsync(oprot, cancellationToken);
+            await oprot.WriteMessageEndAsync(cancellationToken);
+            await oprot.Transport.FlushAsync(cancellationToken);
+            return true;
+          }
+          await fn(msg.SeqID, iprot, oprot, cancellationToken);
+        } catch (System.IO.IOException) {
+          return false;
+        }
+        return true;
+      }
+
       /// <summary>
       /// Handles one updateDevice call. The request is read, the handler is run, and exactly one
       /// reply message is written under the caller's seqid. Only TBusinessException and
@@ -566,6 +623,142 @@ namespace Evmeto.Services.AccessControl {
           System.Console.Error.WriteLine(ex.ToString());
           Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
           await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getTokens", Thrift.Protocol.Entities.TMessageType.Exception, seqid), cancellationToken);
+          await x.WriteAsync(oprot, cancellationToken);
+        }
+        await oprot.WriteMessageEndAsync(cancellationToken);
+        await oprot.Transport.FlushAsync(cancellationToken);
+      }
+
+      /// <summary>
+      /// Handles createDevice, which registers a device under its vendor id. The faults match updateDevice.
+      /// </summary>
+      public async System.Threading.Tasks.Task createDevice_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken) {
+        createDeviceArgs args = new createDeviceArgs();
+        await args.ReadAsync(iprot, cancellationToken);
+        await iprot.ReadMessageEndAsync(cancellationToken);
+        createDeviceResult result = new createDeviceResult();
+        try {
+          try
+          {
+            result.Success = await _iAsync.createDeviceAsync(args.VendorId, args.Device, cancellationToken);
+          }
+          catch (TBusinessException be) {
+            result.Be = be;
+          }
+          catch (TSecurityException se) {
+            result.Se = se;
+          }
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("createDevice", Thrift.Protocol.Entities.TMessageType.Reply, seqid), cancellationToken);
+          await result.WriteAsync(oprot, cancellationToken);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (System.Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("createDevice", Thrift.Protocol.Entities.TMessageType.Exception, seqid), cancellationToken);
+          await x.WriteAsync(oprot, cancellationToken);
+        }
+        await oprot.WriteMessageEndAsync(cancellationToken);
+        await oprot.Transport.FlushAsync(cancellationToken);
+      }
+
+      /// <summary>
+      /// Handles getVenues, which lists the venues of the user's organisation.
+      /// </summary>
+      public async System.Threading.Tasks.Task getVenues_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken) {
+        getVenuesArgs args = new getVenuesArgs();
+        await args.ReadAsync(iprot, cancellationToken);
+        await iprot.ReadMessageEndAsync(cancellationToken);
+        getVenuesResult result = new getVenuesResult();
+        try {
+          try
+          {
+            result.Success = await _iAsync.getVenuesAsync(args.UserOrganisationId, cancellationToken);
+          }
+          catch (TBusinessException be) {
+            result.Be = be;
+          }
+          catch (TSecurityException se) {
+            result.Se = se;
+          }
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getVenues", Thrift.Protocol.Entities.TMessageType.Reply, seqid), cancellationToken);
+          await result.WriteAsync(oprot, cancellationToken);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (System.Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getVenues", Thrift.Protocol.Entities.TMessageType.Exception, seqid), cancellationToken);
+          await x.WriteAsync(oprot, cancellationToken);
+        }
+        await oprot.WriteMessageEndAsync(cancellationToken);
+        await oprot.Transport.FlushAsync(cancellationToken);
+      }
+
+      /// <summary>
+      /// Handles getVenueById. The app also calls it with a venue PIN header to check that PIN.
+      /// </summary>
+      public async System.Threading.Tasks.Task getVenueById_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken) {
+        getVenueByIdArgs args = new getVenueByIdArgs();
+        await args.ReadAsync(iprot, cancellationToken);
+        await iprot.ReadMessageEndAsync(cancellationToken);
+        getVenueByIdResult result = new getVenueByIdResult();
+        try {
+          try
+          {
+            result.Success = await _iAsync.getVenueByIdAsync(args.VenueId, cancellationToken);
+          }
+          catch (TBusinessException be) {
+            result.Be = be;
+          }
+          catch (TSecurityException se) {
+            result.Se = se;
+          }
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getVenueById", Thrift.Protocol.Entities.TMessageType.Reply, seqid), cancellationToken);
+          await result.WriteAsync(oprot, cancellationToken);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (System.Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getVenueById", Thrift.Protocol.Entities.TMessageType.Exception, seqid), cancellationToken);
+          await x.WriteAsync(oprot, cancellationToken);
+        }
+        await oprot.WriteMessageEndAsync(cancellationToken);
+        await oprot.Transport.FlushAsync(cancellationToken);
+      }
+
+      /// <summary>
+      /// Handles getHighAvailabilityData: the tokens and rules changed since the sync states the device sends.
+      /// </summary>
+      public async System.Threading.Tasks.Task getHighAvailabilityData_ProcessAsync(int seqid, Thrift.Protocol.TProtocol iprot, Thrift.Protocol.TProtocol oprot, System.Threading.CancellationToken cancellationToken) {
+        getHighAvailabilityDataArgs args = new getHighAvailabilityDataArgs();
+        await args.ReadAsync(iprot, cancellationToken);
+        await iprot.ReadMessageEndAsync(cancellationToken);
+        getHighAvailabilityDataResult result = new getHighAvailabilityDataResult();
+        try {
+          try
+          {
+            result.Success = await _iAsync.getHighAvailabilityDataAsync(args.EventId, args.DeviceId, args.TokensSyncState, args.RulesSyncState, cancellationToken);
+          }
+          catch (TBusinessException be) {
+            result.Be = be;
+          }
+          catch (TSecurityException se) {
+            result.Se = se;
+          }
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getHighAvailabilityData", Thrift.Protocol.Entities.TMessageType.Reply, seqid), cancellationToken);
+          await result.WriteAsync(oprot, cancellationToken);
+        } catch (Thrift.Transport.TTransportException) {
+          throw;
+        } catch (System.Exception ex) {
+          System.Console.Error.WriteLine("Error occurred in processor:");
+          System.Console.Error.WriteLine(ex.ToString());
+          Thrift.TApplicationException x = new Thrift.TApplicationException (Thrift.TApplicationException.ExceptionType.InternalError," Internal error.");
+          await oprot.WriteMessageBeginAsync(new Thrift.Protocol.Entities.TMessage("getHighAvailabilityData", Thrift.Protocol.Entities.TMessageType.Exception, seqid), cancellationToken);
           await x.WriteAsync(oprot, cancellationToken);
         }
         await oprot.WriteMessageEndAsync(cancellationToken);
