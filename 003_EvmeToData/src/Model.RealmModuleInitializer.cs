@@ -11,6 +11,7 @@ class RealmModuleInitializer
     /// Preserve keeps this entry point when the linker strips unused code.
     /// </summary>
     [Preserve]
+    [System.Runtime.CompilerServices.ModuleInitializer]
     public static void Initialize()
     {
         // Any new persisted model must be added to this list or Realm will not know its schema.

@@ -9,9 +9,9 @@ namespace EvmeTo.Data.Models.Rules
         [PrimaryKey] public string Id { get; set; } = Guid.NewGuid().ToString();
 
         /// <summary>
-        /// Realm supplies and tracks this list; add criteria to it instead of assigning.
+        /// Starts empty and is stored with the clause; add criteria to it instead of assigning.
         /// </summary>
-        public IList<Criteria> RuleCriteria { get; }
+        public IList<Criteria> RuleCriteria { get; } = new List<Criteria>();
 
         public Output ClauseOutput { get; set; }
 

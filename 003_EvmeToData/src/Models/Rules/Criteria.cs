@@ -15,9 +15,9 @@ namespace EvmeTo.Data.Models.Rules
         public string RuleCriteriaOperator { get; set; }
 
         /// <summary>
-        /// A criterion can carry several values; Realm manages the list, so it has no setter.
+        /// A criterion can carry several values; the list is stored with it and has no setter.
         /// </summary>
-        public IList<string> Value { get; }
+        public IList<string> Value { get; } = new List<string>();
 
         public Clause Clause { get; set; }
     }

@@ -16,7 +16,7 @@ namespace EvmeTo.Data.Models.Rules
         /// <summary>
         /// Realm-managed list; fill it by adding clauses, not by assignment.
         /// </summary>
-        public IList<Clause> RuleClauses { get; }
+        public IList<Clause> RuleClauses { get; } = new List<Clause>();
 
         public string VenueConfigurationId { get; set; }
 
