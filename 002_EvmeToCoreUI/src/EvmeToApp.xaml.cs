@@ -39,13 +39,13 @@ namespace EvmeTo.Core.UI
 		{
 			// Subscribers listen on this exact message name, so renaming it silently cuts them
 			// off.
-			MessagingCenter.Send(new AppStateChangedMessage(ApplicationState.Sleeping), "ApplicationStateChanged");
+			MessagingCenter.Send(new AppStateChangedMessage(ApplicationState.Background), "ApplicationStateChanged");
 			LogMessage("OnSleep");
 		}
 
 		protected override void OnResume()
 		{
-			MessagingCenter.Send(new AppStateChangedMessage(ApplicationState.Resumed), "ApplicationStateChanged");
+			MessagingCenter.Send(new AppStateChangedMessage(ApplicationState.Active), "ApplicationStateChanged");
 			LogMessage("OnResume");
 		}
 

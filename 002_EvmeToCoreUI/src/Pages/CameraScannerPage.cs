@@ -107,7 +107,7 @@ namespace EvmeTo.Core.UI.Pages {
         }
 
         private void ChangedAppStateMessage_Handler(object sender, AppStateChangedEventArgs stateEventArg) {
-            if (stateEventArg.State == Core.General.Enums.ApplicationState.InBackground) {
+            if (stateEventArg.State == Core.General.Enums.ApplicationState.Background) {
                 // Going to the background stops analysis and deinitializes the overlay view model.
                 // Coming back runs the same steps as appearing.
                 PageDisappearing();

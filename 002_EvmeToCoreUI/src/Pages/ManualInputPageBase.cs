@@ -9,7 +9,7 @@ namespace EvmeTo.Core.UI.Pages {
 
         protected void OnDataScanned(string text) {
             // Typed input is always reported as CODE_39, whatever was typed.
-            DataScanned?.Invoke(this, new BarcodeScannedEventArgs(text, ScannerBarcodeType.CODE_39));
+            DataScanned?.Invoke(this, new BarcodeScannedEventArgs(text, ScannerBarcodeType.Code39));
         }
     }
 }

@@ -89,7 +89,7 @@ namespace EvmeTo.Core.UI.Pages
         {
             // In the background the view model is deinitialized. Any other state initializes it
             // again.
-            if (stateEventArg.State == Core.General.Enums.ApplicationState.InBackground)
+            if (stateEventArg.State == Core.General.Enums.ApplicationState.Background)
             {
                 PageDisappearing();
                 return;

@@ -75,7 +75,7 @@ namespace EvmeTo.Core.UI.Pages
         {
             // Any state other than Sleep re-runs PageAppearing, so Initialize may be called again
             // on an already initialized view model.
-            if (stateEventArg.State == General.Enums.ApplicationState.Sleep)
+            if (stateEventArg.State == General.Enums.ApplicationState.Background)
             {
                 PageDisappearing();
                 return;

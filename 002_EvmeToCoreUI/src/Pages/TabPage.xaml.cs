@@ -67,7 +67,7 @@ namespace EvmeTo.Core.UI.Pages
                     page.Content = modePage;
                     ViewModel.CurrentTabViewModel = modePage.ViewModel;
                     break;
-                case General.Enums.TabbedPageTab.Settings:
+                case General.Enums.TabbedPageTab.SettingsTab:
                     Title = "SETTINGS";
                     page.Content = settingsPage;
                     ViewModel.CurrentTabViewModel = settingsPage.ViewModel;

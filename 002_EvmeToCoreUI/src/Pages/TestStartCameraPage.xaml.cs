@@ -27,7 +27,7 @@ namespace EvmeTo.Core.UI.Pages
                 MobileBarcodeScanningOptions.Default,
                 scannerOverlayWithFlashButton,
                 new CameraSessionSettings()
-                { Backlight = false }, useNfc: false);
+                { Backlight = false });
             await Navigation.PushAsync(_scanPage);
         }
         [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]

@@ -16,12 +16,12 @@ namespace EvmeTo.Core.UI.Pages
 
         private void SetVenueButton_OnClicked(object sender, EventArgs e)
         {
-            ViewModel.SettingsChange.Execute(VenueSettingsSubPage.Venue);
+            ViewModel.SettingsChange.Execute(VenueSettingsSubPage.SettingsPage_Venue);
         }
 
         private void SetEntranceButton_OnClicked(object sender, EventArgs e)
         {
-            ViewModel.SettingsChange.Execute(VenueSettingsSubPage.Entrance);
+            ViewModel.SettingsChange.Execute(VenueSettingsSubPage.SettingsPage_Entrance);
         }
         [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
         private void InitializeComponent()

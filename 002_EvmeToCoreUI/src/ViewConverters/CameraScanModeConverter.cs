@@ -12,7 +12,7 @@ namespace EvmeTo.Core.UI.ViewConverters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var result = ((CameraScanMode)value) == CameraScanMode.SingleScan ? "CameraScannerPageOverlay_SingleScan" : "CameraScannerPageOverlay_ContiniousScan";
+            var result = ((CameraScanMode)value) == CameraScanMode.Single ? "CameraScannerPageOverlay_SingleScan" : "CameraScannerPageOverlay_ContiniousScan";
             return result;
         }
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -87,7 +87,7 @@ namespace EvmeTo.Core.UI.ViewModels
             {
                 IsBacklightEnabled = null;
                 IsScanModeEnabled = false;
-                ApplicationManager.CameraSessionSettings.ScanMode = ScanMode = CameraScanMode.AutoFast;
+                ApplicationManager.CameraSessionSettings.ScanMode = ScanMode = CameraScanMode.Continuous;
                 _deviceService.ToggleStatusBarVisibility(true);
             }
             // Pushes the current status now, since the event only fires on later changes.
@@ -227,11 +227,11 @@ namespace EvmeTo.Core.UI.ViewModels
         {
             switch (ScanMode)
             {
-                case CameraScanMode.AutoSmart:
-                    ScanMode = CameraScanMode.AutoFast;
+                case CameraScanMode.Single:
+                    ScanMode = CameraScanMode.Continuous;
                     break;
-                case CameraScanMode.AutoFast:
-                    ScanMode = CameraScanMode.AutoSmart;
+                case CameraScanMode.Continuous:
+                    ScanMode = CameraScanMode.Single;
                     break;
             }
             ApplicationManager.CameraSessionSettings.ScanMode = ScanMode;

@@ -118,7 +118,7 @@ namespace EvmeTo.Core.UI.ViewModels
         {
             try
             {
-                ApplicationManager.CurrentScannerManagerType = ScannerManagerType.Main;
+                ApplicationManager.CurrentScannerManagerType = ScannerManagerType.MainScannerManager;
                 Rotate180 = ApplicationManager.ScanSettings.Rotate180;
 
                 // Event info must load before the EventState check below, because that state
@@ -134,7 +134,7 @@ namespace EvmeTo.Core.UI.ViewModels
                     base.Initialize();
                 }
 
-                ScannerManager.SetRuggedTriggerMode(TriggerMode.Continuously);
+                ScannerManager.SetRuggedTriggerMode(TriggerMode.Continuous);
 
 
                 // update device status

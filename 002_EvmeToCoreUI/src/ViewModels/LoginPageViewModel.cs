@@ -116,7 +116,7 @@ namespace EvmeTo.Core.UI.ViewModels
                 var title = (string)value;
                 // An unknown title falls back to AnyCountry instead of throwing. This setter
                 // throws if Countries has not been assigned yet.
-                _country = _countries.ContainsKey(title) ? _countries[title] : UserCountry.AnyCountry;
+                _country = _countries.ContainsKey(title) ? _countries[title] : UserCountry.None;
                 OnPropertyChanged(nameof(Country));
 
                 // Validity depends only on username and password being non-empty; the country
@@ -291,7 +291,7 @@ namespace EvmeTo.Core.UI.ViewModels
 
                 ApplicationManager.NextPageAfterAuth = isVenueExists
                         ? Parameters.NextPageAfterAuth
-                        : NextPageAfterAuth.VenueChoice;
+                        : NextPageAfterAuth.SetVenue;
             }
             catch (VenuesNotFoundException ex)
             {
@@ -330,25 +330,25 @@ namespace EvmeTo.Core.UI.ViewModels
             {
                 await DeviceVenueManager.CreateDeviceAsync();
                 // A newly created device has no venue yet, so venue choice is forced.
-                ApplicationManager.NextPageAfterAuth = NextPageAfterAuth.VenueChoice;
+                ApplicationManager.NextPageAfterAuth = NextPageAfterAuth.SetVenue;
             }
         }
 
         private async Task GoToNextPageAsync()
         {
             // PinRequire leads to the Search tab; every other value opens Settings.
-            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.PinRequire)
+            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.TabPageHome)
             {
                 await NavigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters()
                 {
-                    SelectedTab = TabbedPageTab.Search
+                    SelectedTab = TabbedPageTab.Home
                 }));
             }
             else
             {
                 await NavigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters()
                 {
-                    SelectedTab = TabbedPageTab.Settings
+                    SelectedTab = TabbedPageTab.SettingsTab
                 }));
             }
         }

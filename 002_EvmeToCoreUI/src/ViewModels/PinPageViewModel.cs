@@ -284,15 +284,15 @@ namespace EvmeTo.Core.UI.ViewModels
             IsBusy = true;
 
             // Any value other than Main opens the tab page on the History tab.
-            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.Main)
+            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.TabPageHome)
             {
                 await NavigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters
-                { SelectedTab = TabbedPageTab.Main }));
+                { SelectedTab = TabbedPageTab.Home }));
             }
             else
             {
                 await NavigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters
-                { SelectedTab = TabbedPageTab.History }));
+                { SelectedTab = TabbedPageTab.Home }));
             }
 
             IsBusy = false;

@@ -239,7 +239,7 @@ namespace EvmeTo.Core.UI.ViewModels
                 };
 
                 // online validator
-                if (e.Info.State == TokenValidity.Valid && ApplicationManager.CurrentScanMode == ScanMode.Entry && e.Info.TokenEventResult == TokenEventResultEnum.Allow)
+                if (e.Info.State == TokenValidity.Valid && ApplicationManager.CurrentScanMode == ScanMode.Entry && e.Info.TokenEventResult == TokenEventResultEnum.SUCCESS)
                 {
                     // For an allowed valid entry scan, the holder's name replaces the remark.
                     ScanResultBox.Remark = e.Info.TicketHolderName;

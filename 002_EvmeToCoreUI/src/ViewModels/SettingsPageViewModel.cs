@@ -238,7 +238,7 @@ namespace EvmeTo.Core.UI.ViewModels
                 await AuthManager.LogoutAsync(AppStateManager.CurrentDevice?.Id);
                 if (AppStateManager.HasValidPin())
                 {
-                    OnTabChangeRequired(TabbedPageTab.Tickets);
+                    OnTabChangeRequired(TabbedPageTab.Home);
                     // The toast is posted to the main thread and delayed 500 ms, so it shows after
                     // the tab switch has taken place.
                     Device.BeginInvokeOnMainThread(async () =>

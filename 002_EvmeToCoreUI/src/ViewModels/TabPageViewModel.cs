@@ -178,7 +178,7 @@ namespace EvmeTo.Core.UI.ViewModels
         /// </summary>
         async Task GoToRightPageAfterLoginAsync()
         {
-            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.Venue || ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.Entrance)
+            if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.SetVenue || ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.SetEntrance)
             {
                 // Guards against a second push while one is in progress.
                 if (IsBusy)
@@ -192,10 +192,10 @@ namespace EvmeTo.Core.UI.ViewModels
 
                     switch (ApplicationManager.NextPageAfterAuth)
                     {
-                        case NextPageAfterAuth.Venue:
+                        case NextPageAfterAuth.SetVenue:
                             await NavigationService.TryPushAsync(new SetVenuePage());
                             break;
-                        case NextPageAfterAuth.Entrance:
+                        case NextPageAfterAuth.SetEntrance:
                             await NavigationService.TryPushAsync(new SetEntrancePage());
                             break;
                     }

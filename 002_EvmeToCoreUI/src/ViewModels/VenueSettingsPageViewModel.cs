@@ -57,7 +57,7 @@ namespace EvmeTo.Core.UI.ViewModels
                 await NavigationService.TryPushAsync(new SetVenuePage());
                 return;
             }
-            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.Venue);
+            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.SetVenue);
         }
 
         string _currentVenue;
@@ -116,7 +116,7 @@ namespace EvmeTo.Core.UI.ViewModels
                         {
                             // Login records Venue so the tab page can push the venue picker after
                             // authentication.
-                            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.Venue);
+                            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.SetVenue);
                         }
                         break;
                     case VenueSettingsSubPage.SettingsPage_Entrance:
@@ -128,7 +128,7 @@ namespace EvmeTo.Core.UI.ViewModels
                         {
                             // Login records Entrance so the entrance picker opens after
                             // authentication.
-                            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.Entrance);
+                            await NavigationService.TryPushToLoginPageAsync(NextPageAfterAuth.SetEntrance);
                         }
                         break;
                 }

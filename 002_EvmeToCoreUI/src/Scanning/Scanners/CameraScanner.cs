@@ -219,12 +219,12 @@ namespace EvmeTo.Core.UI.Scanning.Scanners
             if (_applicationManager.CameraSessionSettings.ScanMode == CameraScanMode.Single)
             {
                 // The scanner manager type records which mode is current for the rest of the app.
-                _applicationManager.CurrentScannerManagerType = ScannerManagerType.Camera;
+                _applicationManager.CurrentScannerManagerType = ScannerManagerType.MainScannerManager;
                 ScannerPage.OnScanResult += ScanPage_OnSingleScanResult;
             }
             else
             {
-                _applicationManager.CurrentScannerManagerType = ScannerManagerType.ContinuousCamera;
+                _applicationManager.CurrentScannerManagerType = ScannerManagerType.MainScannerManager;
                 ScannerPage.OnScanResult += ScanPage_OnContinuousScanResult;
             }
         }

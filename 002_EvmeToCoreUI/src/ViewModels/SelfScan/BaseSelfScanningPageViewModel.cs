@@ -106,7 +106,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
             MainThread.BeginInvokeOnMainThread(() =>
             {
-                SelfScanResult = EventInitialized ? SelfScanResult.Nothing : SelfScanResult.Deinit;
+                SelfScanResult = EventInitialized ? SelfScanResult.Default : SelfScanResult.Error;
             });
         }
 
@@ -122,7 +122,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
             MainThread.BeginInvokeOnMainThread(() =>
             {
-                SelfScanResult = SelfScanResult.Error;
+                SelfScanResult = SelfScanResult.TryAgain;
             });
             StartTimer();
         }
@@ -140,20 +140,20 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             {
                 if (e.Info.State == Common.Enums.TokenValidity.Valid)
                 {
-                    // A valid ticket with a message shows that message instead of the camera or
-                    // manual valid state.
+                    // A valid ticket with a message shows that message instead of the entry or
+                    // exit valid state.
                     if (!string.IsNullOrEmpty(e.Info.Message))
                     {
-                        SelfScanResult = SelfScanResult.ValidWithMessage;
+                        SelfScanResult = SelfScanResult.Extended;
                         AdditionalMessage = e.Info.Message;
                         return;
                     }
 
-                    SelfScanResult = ApplicationManager.CurrentScanMode == Common.Enums.ScanMode.Camera ? SelfScanResult.ValidCamera : SelfScanResult.ValidManual;
+                    SelfScanResult = ApplicationManager.CurrentScanMode == Common.Enums.ScanMode.Entry ? SelfScanResult.Established : SelfScanResult.Exited;
                 }
                 else
                 {
-                    SelfScanResult = SelfScanResult.Invalid;
+                    SelfScanResult = SelfScanResult.AskForHelp;
                 }
             });
         }
@@ -215,7 +215,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             IsBusy = false;
             EventInitialized = false;
             base.Deinitialize();
-            MainThread.BeginInvokeOnMainThread(() => SelfScanResult = SelfScanResult.Deinit);
+            MainThread.BeginInvokeOnMainThread(() => SelfScanResult = SelfScanResult.Error);
         }
 
         protected virtual void DeviceStatusManager_DeviceStatusChanged(object sender, DeviceStatus e)
@@ -232,7 +232,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
                 }
             }
 
-            MainThread.BeginInvokeOnMainThread(() => SelfScanResult = SelfScanResult.Nothing);
+            MainThread.BeginInvokeOnMainThread(() => SelfScanResult = SelfScanResult.Default);
             // Fire and forget; any exception inside is caught and handled by InitEvent itself.
             InitEvent().ConfigureAwait(false);
         }
@@ -266,13 +266,13 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
                     base.Deinitialize();
                     MainThread.BeginInvokeOnMainThread(() =>
                     {
-                        SelfScanResult = SelfScanResult.Closed;
+                        SelfScanResult = SelfScanResult.Default;
                         AdditionalMessage = $"Event: {AppStateManager.CurrentEvent?.Name}\nEntrance: {AppStateManager.CurrentEntrance?.Name}\nDoors Open:\n{AppStateManager.CurrentEvent?.GatesOpenTime:dd/MM/yyyy, HH:mm}";
                     });
                     return;
                 }
 
-                SelfScanResult = SelfScanResult.Nothing;
+                SelfScanResult = SelfScanResult.Default;
                 AdditionalMessage = null;
                 base.Initialize();
                 return;

@@ -84,7 +84,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
                 // Pushes as root so the self-scan screens are not left on the stack under the tab
                 // page.
-                await _navigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters() { SelectedTab = TabbedPageTab.SelfScan}));
+                await _navigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters() { SelectedTab = TabbedPageTab.SettingsTab}));
             }
             finally
             {
@@ -144,7 +144,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             {
                 IsBusy = true;
 
-                await _navigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters() { SelectedTab = TabbedPageTab.Scanning }));
+                await _navigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters() { SelectedTab = TabbedPageTab.Home }));
             }
             finally
             {

@@ -134,7 +134,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             }
             else
             {
-                ScannerManager.ShowPedestalLed(e.Info.State == TokenValidity.Passed);
+                ScannerManager.ShowPedestalLed(e.Info.State == TokenValidity.Valid);
             }
         }
 
@@ -153,7 +153,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
             // Marks the self scanner as active before base initialization, which may start event
             // handling.
-            ApplicationManager.CurrentScannerManagerType = ScannerManagerType.Self;
+            ApplicationManager.CurrentScannerManagerType = ScannerManagerType.MainScannerManager;
             ManualInputCode = string.Empty;
             base.Initialize();
         }
@@ -179,7 +179,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
                     case SelfScanMode.EnterCode:
                         // Enter-code mode only changes the trigger mode and does not start
                         // self-scanning; input comes from the manual field.
-                        ScannerManager.SetRuggedTriggerMode(_BravitorXT.TriggerMode.Continous);
+                        ScannerManager.SetRuggedTriggerMode(_BravitorXT.TriggerMode.Continuous);
                         break;
                     case SelfScanMode.Bravitor:
                         ScannerManager.SetRuggedTriggerMode(_BravitorXT.TriggerMode.Smart);
@@ -211,7 +211,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
         private void ResetToDefault()
         {
             ScannerManager?.StopSelfScanning();
-            ScannerManager?.SetRuggedTriggerMode(_BravitorXT.TriggerMode.Continous);
+            ScannerManager?.SetRuggedTriggerMode(_BravitorXT.TriggerMode.Continuous);
         }
 
         protected override void HandleUnexpected()
