@@ -1,4 +1,5 @@
 using System;
+using System.Net.Http;
 using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;
@@ -32,11 +33,17 @@ namespace EvmeTo.Core.ApiServices
 
         void InitTransport()
         {
-            _apiTransport = new THttpTransport(new Uri(_clientData.ServerUrl), new TConfiguration(), _clientData.Headers, null, _clientData.Proxy);
-            // The connect timeout is set only when a value is given.
+            // Headers and proxy travel in the HttpClient handed to the transport.
+            var httpClient = new HttpClient(new HttpClientHandler { Proxy = _clientData.Proxy });
+            foreach (var header in _clientData.Headers)
+            {
+                httpClient.DefaultRequestHeaders.Add(header.Key, header.Value);
+            }
+            _apiTransport = new THttpTransport(httpClient, new TConfiguration(), new Uri(_clientData.ServerUrl));
+            // The connect timeout is set only when a value is given; the transport takes milliseconds.
             if (_clientData.ConnectTimeoutInSeconds.HasValue)
             {
-                _apiTransport.ConnectTimeout = TimeSpan.FromSeconds(_clientData.ConnectTimeoutInSeconds.Value);
+                _apiTransport.ConnectTimeout = _clientData.ConnectTimeoutInSeconds.Value * 1000;
             }
         }
 

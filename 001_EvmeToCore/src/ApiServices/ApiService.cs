@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using EvmeTo.Core.ApiServices.Interfaces;
 using EvmeTo.Core.General.Enums;
-using EvmeTo.Core.General.Scanning;
 using EvmeTo.Core.PlatformServices.Interfaces;
 using Evmeto.Services;
 using Evmeto.Services.AccessControl.Devices;

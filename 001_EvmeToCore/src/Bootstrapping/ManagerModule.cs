@@ -7,7 +7,7 @@ using EvmeTo.Core.Managers.Interfaces;
 
 namespace EvmeTo.Core.Bootstrapping
 {
-    public class ManagerModule : Module
+    public class ManagerModule : Autofac.Module
     {
         protected override void Load(ContainerBuilder builder)
         {

@@ -11,12 +11,19 @@ namespace EvmeTo.Core.EnvironmentSettings
     public class ProdEnvironmentSettings : IEnvironmentSettings
     {
         /// <summary>
+        /// The server's base address: the environment variable EVMETO_SERVER when it is set.
+        /// The Thrift URL and the heartbeat derive from it.
+        /// </summary>
+        private static string ServerBaseUrl =>
+            Environment.GetEnvironmentVariable("EVMETO_SERVER") ?? "https://app.accessportal.example/access/";
+
+        /// <summary>
         /// Binary transport here must match what the server at this URL speaks. ApiClientWrapper
         /// picks the Thrift protocol from it.
         /// </summary>
         public ServerSettings ServerSettings => new ServerSettings
         {
-            Url = "https://app.accessportal.example/access/v1/bin/devices",
+            Url = ServerBaseUrl + "v1/bin/devices",
             TransportType = ApiTransportType.Binary,
             ApiKey = "YOUR_API_KEY"
         };
@@ -64,7 +71,7 @@ namespace EvmeTo.Core.EnvironmentSettings
         {
             Timeout = TimeSpan.FromSeconds(3),
             Interval = TimeSpan.FromSeconds(6),
-            BaseUrl = "https://app.accessportal.example/access/"
+            BaseUrl = ServerBaseUrl
         };
 
         /// <summary>

@@ -1,11 +1,11 @@
 namespace EvmeTo.Core.Localization
 {
     /// <summary>
-    /// Supported UI languages, with EN as the default value.
+    /// Supported UI languages, with English as the default value.
     /// </summary>
     public enum Language
     {
-        EN,
+        English,
         DE
     }
 }

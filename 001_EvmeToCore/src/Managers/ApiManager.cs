@@ -22,6 +22,8 @@ using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.PlatformServices.Interfaces;
 using EvmeTo.Core.Resources;
 using Xamarin.Forms;
+using Device = EvmeTo.Common.Models.Device;
+using TokenRepresentation = EvmeTo.Common.Models.TokenRepresentation;
 
 namespace EvmeTo.Core.Managers
 {

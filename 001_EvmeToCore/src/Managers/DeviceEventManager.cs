@@ -164,8 +164,8 @@ namespace EvmeTo.Core.Managers
         private void ChangedAppStateMessage_Handler(object sender, AppStateChangedEventArgs stateEventArg)
         {
             LogMessage($"ChangedAppStateMessage_Handler called with appState: {stateEventArg.State}");
-            // Only the Bag state resumes polling; every other state pauses it.
-            if (stateEventArg.State == DeviceStatus.Bag)
+            // Only the Active state resumes polling; every other state pauses it.
+            if (stateEventArg.State == General.Enums.ApplicationState.Active)
             {
                 // App changes from background to active state and has opportunity to do network request
                 CheckEventFromServerTimerService.Start();

@@ -142,7 +142,7 @@ namespace EvmeTo.Core.Managers
         private void ChangedAppStateMessage_Handler(object sender, AppStateChangedEventArgs stateEventArg)
         {
             LogMessage($"ChangedAppStateMessage_Handler called with appState: {stateEventArg.State}");
-            if (stateEventArg.State == DeviceStatus.Bag)
+            if (stateEventArg.State == ApplicationState.Active)
             {
                 // App changes from background to active state and has opportunity to do network request
                 AttachEvents();

@@ -460,7 +460,7 @@ namespace EvmeTo.Core.Managers
         {
             LogMessage($"ChangedAppStateMessage_Handler called with appState: {stateEventArg.State}");
 
-            if (stateEventArg.State == ApplicationState.Foreground)
+            if (stateEventArg.State == ApplicationState.Active)
             {
                 TimerService.Start();
             }

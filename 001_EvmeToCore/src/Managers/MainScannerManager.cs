@@ -276,7 +276,7 @@ namespace EvmeTo.Core.Managers
                     // otherwise the camera does.
                     OnMainScannerChanged(RuggedScanner == null
                         ? ScannerType.Camera
-                        : ScannerType.Bravitor_XT);
+                        : ScannerType.Android_BravitorXT2);
                     break;
                 case ScannerConnectionState.Connected:
                     OnMainScannerChanged(ScannerType.Android_GT1);

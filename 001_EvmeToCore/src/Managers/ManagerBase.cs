@@ -2,7 +2,6 @@ using System;
 using EvmeTo.Common.Interfaces;
 using EvmeTo.Core.General.Exceptions;
 using EvmeTo.Core.General.Helpers;
-using EvmeTo.Core.General.Services.Interfaces;
 using EvmeTo.Core.Resources;
 
 namespace EvmeTo.Core.Managers

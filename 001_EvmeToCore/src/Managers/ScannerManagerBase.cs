@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using EvmeTo.Common.Abstractions;
 using EvmeTo.Common.Enums;
 using EvmeTo.Common.Extensions;
 using EvmeTo.Common.Interfaces;
@@ -16,7 +15,6 @@ using EvmeTo.Core.PlatformServices.Interfaces;
 using EvmeTo.Core.Resources;
 using EvmeTo.Core.Scanning.EventArguments;
 using EvmeTo.Core.UIServices.Interfaces;
-using EvmeTo.TokenValidation.Enums;
 using EvmeTo.TokenValidation.Types;
 using Evmeto.Services.AccessControl.Tokens.Events;
 using Xamarin.Essentials;
@@ -97,7 +95,7 @@ namespace EvmeTo.Core.Managers
             {
                 // Switch to the manual input scanning which has been opened for
                 // the actual scanning session
-                if (ApplicationManager.CameraSessionSettings?.ScanMode == CameraScanMode.ManualScanning && NavigationService.CurrentPageIsCameraRelatedPage)
+                if (ApplicationManager.CameraSessionSettings?.ScanMode == CameraScanMode.Manual && NavigationService.CurrentPageIsCameraRelatedPage)
                 {
                     ApplicationManager.CurrentScannerManagerType = ScannerManagerType.ManualInputScannerManager;
                 }

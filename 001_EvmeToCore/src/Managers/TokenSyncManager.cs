@@ -6,8 +6,6 @@ using System.Threading.Tasks;
 using EvmeTo.Common.Exceptions;
 using EvmeTo.Common.Interfaces;
 using EvmeTo.Common.Models;
-using EvmeTo.Common.Models.EventTimeConfig.Extensions;
-using EvmeTo.Common.Models.Rules.Extensions;
 using EvmeTo.Core.EnvironmentSettings;
 using EvmeTo.Core.General.EventArguments;
 using EvmeTo.Core.General.Extensions;

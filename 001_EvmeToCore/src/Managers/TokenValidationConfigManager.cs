@@ -21,7 +21,7 @@ namespace EvmeTo.Core.Managers
         /// One shared configuration object; each prepare call overwrites its Validators and returns
         /// the same instance.
         /// </summary>
-        private static readonly TokenValidationConfiguration InitialConfig = new TokenValidationConfiguration() { Mode = ValidationRunningMode.TolerantWithFallback, ValidationTimeoutInMillisecounds = 20000 };
+        private static readonly TokenValidationConfiguration InitialConfig = new TokenValidationConfiguration() { Mode = ValidationRunningMode.Parallel, ValidationTimeoutInMillisecounds = 20000 };
 
         public TokenValidationConfigManager(ITokenScanResultRepository tokenScanResultRepository,
             ITokenRepository tokenRepository,

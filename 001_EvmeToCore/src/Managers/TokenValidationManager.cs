@@ -58,14 +58,14 @@ namespace EvmeTo.Core.Managers
             // A result with no token event while fully online is flagged as an important alert for
             // the caller.
             bool isImportantAlert =
-                decision.TokenEventResult == TokenEventResultEnum.None && ApplicationManager.CurrentScanMode == ScanMode.FullOnlineMode;
+                decision.TokenEventResult == TokenEventResultEnum.UNKNOWN && ApplicationManager.CurrentScanMode == ScanMode.FullOnlineMode;
             return decision.ToServerScanInfo(isImportantAlert);
         }
 
         /// <summary>
-        /// Prefers the most probable non-INVALID result; only when every result is INVALID does the
-        /// most probable INVALID one win. E.g. probabilities {INVALID 0.9, ACCEPTED 0.6} give
-        /// ACCEPTED. An empty array yields null, which the caller then dereferences.
+        /// Prefers the most probable non-Invalid result; only when every result is Invalid does the
+        /// most probable Invalid one win. E.g. probabilities {Invalid 0.9, Valid 0.6} give
+        /// Valid. An empty array yields null, which the caller then dereferences.
         /// </summary>
         private TokenValidationResult MakeTokenValidationDecision(TokenValidationResult[] validationResults)
         {
@@ -74,7 +74,7 @@ namespace EvmeTo.Core.Managers
                                                                .OrderByDescending(r => r.CorrectnessProbability)
                                                                .ToArray();
 
-            TokenValidationResult validResult = orderedValidationResults.FirstOrDefault(r => r.TokenValidity != TokenValidity.INVALID);
+            TokenValidationResult validResult = orderedValidationResults.FirstOrDefault(r => r.TokenValidity != TokenValidity.Invalid);
             if (validResult != null)
             {
                 return validResult;
@@ -91,7 +91,7 @@ namespace EvmeTo.Core.Managers
         private async Task ProcessDecision(TokenValidationResult decision, TokenValidationData tokenValidationData)
         {
             // Ignore invalid decisions
-            if (decision.TokenValidity == TokenValidity.INVALID)
+            if (decision.TokenValidity == TokenValidity.Invalid)
             {
                 return;
             }
@@ -126,13 +126,13 @@ namespace EvmeTo.Core.Managers
         }
         
         /// <summary>
-        /// Only ACCEPTED verdicts touch local tokens; other valid states leave the stored token
+        /// Only Valid verdicts touch local tokens; other valid states leave the stored token
         /// untouched.
         /// </summary>
         private async Task ProcessAcceptedToken(TokenValidationResult decision, TokenScanValidationResult tokenScanValidationResult)
         {
             // Ignore if token was not accepted
-            if (decision.TokenValidity != TokenValidity.ACCEPTED)
+            if (decision.TokenValidity != TokenValidity.Valid)
             {
                 return;
             }

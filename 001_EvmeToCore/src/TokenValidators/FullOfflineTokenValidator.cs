@@ -37,7 +37,7 @@ namespace EvmeTo.Core.TokenValidators
             _rulesScanService = rulesScanService;
         }
 
-        public ValidatorType ValidatorType => ValidatorType.Full;
+        public ValidatorType ValidatorType => ValidatorType.Offline;
 
 
         public async Task<TokenValidationResult> ExecuteAsync(TokenValidationData tokenValidationData)
@@ -181,7 +181,7 @@ namespace EvmeTo.Core.TokenValidators
             }
             else if (dbToken.Status == TokenStatusEnum.Used && mode == ScanEntryExitMode.Entry)
             {
-                tokenResult.ScanResult = TokenEventResultEnum.Success;
+                tokenResult.ScanResult = TokenEventResultEnum.SUCCESS;
                 tokenResult.TokenStatus = TokenStatusEnum.LicenseIn;
             }
             else if(dbToken.Status == TokenStatusEnum.Used && mode == ScanEntryExitMode.Exit)
@@ -266,7 +266,7 @@ namespace EvmeTo.Core.TokenValidators
             }
             else if (dbToken.Status == TokenStatusEnum.Outside && mode == ScanEntryExitMode.Entry)
             {
-                tokenResult.ScanResult = TokenEventResultEnum.Valid;
+                tokenResult.ScanResult = TokenEventResultEnum.SUCCESS;
                 tokenResult.TokenStatus = TokenStatusEnum.LicenseIn;
             }
             return tokenResult;

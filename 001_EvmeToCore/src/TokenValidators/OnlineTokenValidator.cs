@@ -83,7 +83,7 @@ namespace EvmeTo.Core.TokenValidators
         {
             var tokenRepresentation = new TokenRepresentation
             {
-                Type = Common.Enums.TokenRepresentationType.BarCode,
+                Type = Common.Enums.TokenRepresentationType.Barcode,
                 Representation = tokenRepresentationValue
             };
 

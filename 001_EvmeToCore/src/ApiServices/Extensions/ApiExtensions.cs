@@ -26,7 +26,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
         {
             var token = tokenEvent.Token;
 
-            return token?.Status?.ToTokenStatusEnum() ?? TokenStatusEnum.Unknown;
+            return token?.Status.ToTokenStatusEnum() ?? TokenStatusEnum.Unknown;
         }
 
         public static string GetPriceType(this TokenEvent tokenEvent)

@@ -209,7 +209,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
                 case Evmeto.Services.AccessControl.Tokens.Events.Result.SUCCESS_LAST_ENTRY:
                     return Common.Enums.TokenEventResultEnum.SUCCESS_LAST_ENTRY;
                 case Evmeto.Services.AccessControl.Tokens.Events.Result.REJECTED:
-                    return Common.Enums.TokenEventResultEnum.REJECTED;
+                    return Common.Enums.TokenEventResultEnum.Invalid;
                 case Evmeto.Services.AccessControl.Tokens.Events.Result.NOT_FOUND:
                     return Common.Enums.TokenEventResultEnum.NOT_FOUND;
                 case Evmeto.Services.AccessControl.Tokens.Events.Result.BLOCKED:
@@ -233,7 +233,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.SUCCESS;
                 case Common.Enums.TokenEventResultEnum.SUCCESS_LAST_ENTRY:
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.SUCCESS_LAST_ENTRY;
-                case Common.Enums.TokenEventResultEnum.REJECTED:
+                case Common.Enums.TokenEventResultEnum.Invalid:
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.REJECTED;
                 case Common.Enums.TokenEventResultEnum.NOT_FOUND:
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.NOT_FOUND;
@@ -311,9 +311,9 @@ namespace EvmeTo.Core.ApiServices.Extensions
             switch (tokenEventType)
             {
                 case TokenEventType.ENTRY:
-                    return Common.Enums.TokenEventTypeEnum.ENTRY;
+                    return Common.Enums.TokenEventTypeEnum.Entry;
                 case TokenEventType.EXIT:
-                    return Common.Enums.TokenEventTypeEnum.EXIT;
+                    return Common.Enums.TokenEventTypeEnum.Exit;
                 case TokenEventType.SALES_POINT:
                     return Common.Enums.TokenEventTypeEnum.SALES_POINT;
                 case TokenEventType.SEAT:
@@ -335,9 +335,9 @@ namespace EvmeTo.Core.ApiServices.Extensions
         {
             switch (tokenEventType)
             {
-                case Common.Enums.TokenEventTypeEnum.ENTRY:
+                case Common.Enums.TokenEventTypeEnum.Entry:
                     return TokenEventType.ENTRY;
-                case Common.Enums.TokenEventTypeEnum.EXIT:
+                case Common.Enums.TokenEventTypeEnum.Exit:
                     return TokenEventType.EXIT;
                 case Common.Enums.TokenEventTypeEnum.SALES_POINT:
                     return TokenEventType.SALES_POINT;
@@ -591,7 +591,9 @@ namespace EvmeTo.Core.ApiServices.Extensions
             {
                 Type = tokenRepresentation.Type.ToTokenRepresentationType(),
                 Representation = tokenRepresentation.ScanId,
-                DetachReason = tokenRepresentation.TokenRepresentationDetachReason?.ToTokenRepresentationDetachReason()
+                DetachReason = tokenRepresentation.__isset.tokenRepresentationDetachReason
+                    ? tokenRepresentation.TokenRepresentationDetachReason.ToTokenRepresentationDetachReason()
+                    : (TokenRepresentationDetachReason?)null
             };
         }
 
@@ -625,8 +627,8 @@ namespace EvmeTo.Core.ApiServices.Extensions
         }
 
         /// <summary>
-        /// An unmapped detach reason becomes APPLICATION. A missing reason stays null because of
-        /// the null-conditional call in ToTokenRepresentation.
+        /// An unmapped detach reason becomes APPLICATION. A missing reason stays null because
+        /// ToTokenRepresentation converts only a reason that is set.
         /// </summary>
         public static TokenRepresentationDetachReason ToTokenRepresentationDetachReason(this Evmeto.Services.AccessControl.Tokens.TokenRepresentationDetachReason tokenRepresentationDetachReason)
         {

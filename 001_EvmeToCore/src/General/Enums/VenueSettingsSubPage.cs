@@ -3,7 +3,7 @@ namespace EvmeTo.Core.General.Enums {
     /// Sub-pages of the venue settings flow, where the venue is set before the entrance.
     /// </summary>
     public enum VenueSettingsSubPage  {
-       SetVenue,
-       SetEntrance
+       SettingsPage_Venue,
+       SettingsPage_Entrance
     }
 }

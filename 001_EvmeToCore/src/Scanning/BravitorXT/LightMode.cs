@@ -6,8 +6,8 @@ namespace EvmeTo.Core.Scanning.BravitorXT
     public enum LightMode
     {
         Off,
-        AimOn,
-        IlluminationOn,
+        AimerOn,
+        IlluminatorOn,
         On
     }
 }

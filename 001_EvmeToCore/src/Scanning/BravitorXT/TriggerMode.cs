@@ -1,12 +1,14 @@
 namespace EvmeTo.Core.Scanning.BravitorXT
 {
     /// <summary>
-    /// OneShot scans once per trigger, while Auto and Continuous keep scanning.
+    /// Normal scans once per trigger, while Smart and Continuous keep scanning; KeyboardEvent takes the
+    /// read as key input.
     /// </summary>
     public enum TriggerMode
     {
-        OneShot,
-        Auto,
-        Continuous
+        Normal,
+        Smart,
+        Continuous,
+        KeyboardEvent
     }
 }

@@ -4,20 +4,24 @@ namespace EvmeTo.Core.Scanning.Enums {
     /// </summary>
     public enum ScannerBarcodeType {
         /// <summary>
-        /// Other covers types with no matching member.
+        /// Unknown covers types with no matching member.
         /// </summary>
-        Other,
+        Unknown,
         /// <summary>
         /// RFID marks an NFC tag ID rather than a printed barcode.
         /// </summary>
         RFID, //NFC Id
         Aztec,
-        CodaBar,
+        Codabar,
+        CodabarNotis,
+        CodabarClsi,
+        CodablockA,
         Code25Ni2of5,
         Code25I2of5,
         Code11,
         Code39,
         Code93,
+        Code93i,
         Code128,
         Cpcbinary,
         DataMatrix,
@@ -31,13 +35,15 @@ namespace EvmeTo.Core.Scanning.Enums {
         IntelligentMail,
         Imb,
         Isbn,
-        Itf,
+        Interleaved2Of5,
         /// <summary>
         /// Members are matched by name, so renaming one changes decoding results.
         /// </summary>
         Last,
+        Linear,
         LatentImage,
         LeitCode,
+        Manual,
         MaxiCode,
         MicroPdf417,
         Msi,

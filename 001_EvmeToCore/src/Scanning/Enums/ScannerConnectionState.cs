@@ -5,5 +5,7 @@ namespace EvmeTo.Core.Scanning.Enums {
     public enum ScannerConnectionState {
         Disconnected,
         Connected,
+        Error,
+        Ready,
     }
 }

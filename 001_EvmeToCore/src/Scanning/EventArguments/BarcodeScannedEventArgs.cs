@@ -28,7 +28,7 @@ namespace EvmeTo.Core.Scanning.EventArguments
         {
             TokenRepresentationValue = tokenRepresentationValue;
             // Only RFID scans count as Rfid. Every other symbology is treated as a barcode.
-            TokenRepresentationType = barcodeType.Equals(ScannerBarcodeType.RFID) ? global::EvmeTo.Common.Enums.TokenRepresentationType.Rfid : global::EvmeTo.Common.Enums.TokenRepresentationType.Barcode;
+            TokenRepresentationType = barcodeType.Equals(ScannerBarcodeType.RFID) ? global::EvmeTo.Common.Enums.TokenRepresentationType.NfcTagId : global::EvmeTo.Common.Enums.TokenRepresentationType.Barcode;
             BarcodeType = barcodeType;
         }
 
