@@ -1,0 +1,13 @@
+// Stands in for Android.Content.BroadcastReceiverAttribute (Mono.Android): the manifest entry of a receiver.
+using System;
+
+namespace Android.Content
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class BroadcastReceiverAttribute : Attribute
+    {
+        public bool Enabled { get; set; }
+
+        public string Label { get; set; }
+    }
+}

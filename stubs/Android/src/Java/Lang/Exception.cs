@@ -1,0 +1,15 @@
+// Stands in for Java.Lang.Exception (Mono.Android): java.lang.Exception.
+namespace Java.Lang
+{
+    public class Exception : Throwable
+    {
+        public Exception()
+        {
+        }
+
+        public Exception(string message)
+            : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for Java.Lang.IllegalArgumentException (Mono.Android): java.lang.IllegalArgumentException.
+namespace Java.Lang
+{
+    public class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException()
+        {
+        }
+
+        public IllegalArgumentException(string message)
+            : base(message)
+        {
+        }
+    }
+}

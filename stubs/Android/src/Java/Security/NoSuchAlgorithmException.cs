@@ -1,0 +1,11 @@
+// Stands in for Java.Security.NoSuchAlgorithmException (Mono.Android): an unknown digest name.
+namespace Java.Security
+{
+    public class NoSuchAlgorithmException : Java.Lang.Exception
+    {
+        public NoSuchAlgorithmException(string message)
+            : base(message)
+        {
+        }
+    }
+}
