@@ -139,12 +139,11 @@ namespace EvmeTo.Core.Managers
 
             LogMessage("Update Tokens into DB with new success state");
 
-            // Lookup is by raw value with an unknown representation type, so it matches regardless
-            // of how the token was encoded.
+            // Lookup is by the scanned value and type, as the offline validator finds the token.
             TokenRepresentation tokenRepresentation = new TokenRepresentation
             {
                 Representation = tokenScanValidationResult.TokenRepresentationValue,
-                Type = TokenRepresentationType.Unknown
+                Type = tokenScanValidationResult.TokenRepresentationType
             };
             // Query existing token
             Token token = TokenRepository.FindTokenByRepresentation(tokenRepresentation);

@@ -11,7 +11,11 @@ namespace EvmeTo.Core.Profiles
     {
         public OfflineModeProfile()
         {
-            CreateMap<CriteriaOperator, Common.Enums.Rules.CriteriaOperator>();
+            // The server's criterion types and operators carry other names than the local ones and
+            // map by value (IP..DEVICE_TABLET to Entrance..Row, EQUAL..LESS_THAN_OR_EQUAL to
+            // EqualTo..Between); BETWEEN, which has no local value of its own, means Between.
+            CreateMap<CriteriaOperator, Common.Enums.Rules.CriteriaOperator>().ConvertUsing(o =>
+                o == CriteriaOperator.BETWEEN ? Common.Enums.Rules.CriteriaOperator.Between : (Common.Enums.Rules.CriteriaOperator)(int)o);
             CreateMap<CriterionType, Common.Enums.Rules.CriterionType>();
             CreateMap<RuleType, Common.Enums.Rules.RuleType>();
             CreateMap<Rule, Common.Models.Rules.Rule>();
