@@ -616,7 +616,7 @@ namespace Device.Common
             /// Each read is a JNI call into getMajorNumber. Inside loops, read it once and keep the
             /// result.
             /// </summary>
-            public int MajorNumber {
+            public unsafe int MajorNumber {
                 [Register ("getMajorNumber", "()I", "GetGetMajorNumberHandler")]
                 get { return _members.InstanceMethods.InvokeAbstractInt32Method ("getMajorNumber.()I", this, null); }
             }
@@ -644,7 +644,7 @@ namespace Device.Common
             }
 
             [Register ("values", "()[Ldevice/common/DevInfoIndex$DEVICE_NAME;", "")]
-            public static DEVICE_NAME[] Values ()
+            public static unsafe DEVICE_NAME[] Values ()
             {
                 // Java enum values() returns a new array on every call. The line below copies it
                 // into a new managed array, so each call costs a JNI round trip plus an

@@ -54,8 +54,8 @@ namespace Device.Common
 			get {
 				// Read from Java on every access and not cached, so each call returns a fresh
 				// wrapper for the creator.
-				JniObjectReference field = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
-				return GetObject<IParcelableCreator> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference @field = _members.StaticFields.GetObjectValue ("CREATOR.Landroid/os/Parcelable$Creator;");
+				return GetObject<IParcelableCreator> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace Device.Common
 		}
 
 		[Register (".ctor", "()V", "")]
-		public HijackingKeys () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe HijackingKeys () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type may already have been bound to a Java peer by the runtime
 			// before this body runs; creating a second Java object here would orphan that peer, so
@@ -390,7 +390,7 @@ namespace Device.Common
 		}
 
 		[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
-		public virtual int DescribeContents ()
+		public virtual unsafe int DescribeContents ()
 		{
 			return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
 		}

@@ -9,7 +9,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	/// first request and reused, so the managed side of a Java-to-managed call is built only once
 	/// per type, not once per call.
 	/// </summary>
-	static Delegate? cb_getBackupBatteryStatus;
 #pragma warning disable 0169
 	/// <summary>
 	/// This returns the callback that Java invokes for getBackupBatteryStatus. The delegate's type
@@ -49,7 +48,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBatterySerialNumber;
 #pragma warning disable 0169
 	static Delegate GetGetBatterySerialNumberHandler ()
 	{
@@ -73,7 +71,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBluetoothDriverVersion;
 #pragma warning disable 0169
 	static Delegate GetGetBluetoothDriverVersionHandler ()
 	{
@@ -97,7 +94,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBluetoothMacAddress;
 #pragma warning disable 0169
 	static Delegate GetGetBluetoothMacAddressHandler ()
 	{
@@ -121,7 +117,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBluetoothStatus;
 #pragma warning disable 0169
 	static Delegate GetGetBluetoothStatusHandler ()
 	{
@@ -149,7 +144,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBluetoothType;
 #pragma warning disable 0169
 	static Delegate GetGetBluetoothTypeHandler ()
 	{
@@ -177,7 +171,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBootloaderImageVersion;
 #pragma warning disable 0169
 	static Delegate GetGetBootloaderImageVersionHandler ()
 	{
@@ -201,7 +194,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getBuildNumber;
 #pragma warning disable 0169
 	static Delegate GetGetBuildNumberHandler ()
 	{
@@ -225,7 +217,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCCXSupporting;
 #pragma warning disable 0169
 	static Delegate GetGetCCXSupportingHandler ()
 	{
@@ -249,7 +240,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	/// The setter callback has its own cached delegate, separate from the getter's, because its
 	/// delegate shape is Action with a bool argument instead of a Func.
 	/// </summary>
-	static Delegate? cb_setCCXSupporting_Z;
 #pragma warning disable 0169
 	static Delegate GetSetCCXSupporting_ZHandler ()
 	{
@@ -294,7 +284,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCameraSecondType;
 #pragma warning disable 0169
 	static Delegate GetGetCameraSecondTypeHandler ()
 	{
@@ -321,7 +310,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCameraType;
 #pragma warning disable 0169
 	static Delegate GetGetCameraTypeHandler ()
 	{
@@ -345,7 +333,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getChargingBackupBatteryFromMainBatteryFlag;
 #pragma warning disable 0169
 	static Delegate GetGetChargingBackupBatteryFromMainBatteryFlagHandler ()
 	{
@@ -373,7 +360,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getChargingMainBatteryFromUsbFlag;
 #pragma warning disable 0169
 	static Delegate GetGetChargingMainBatteryFromUsbFlagHandler ()
 	{
@@ -401,7 +387,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCountryCode;
 #pragma warning disable 0169
 	static Delegate GetGetCountryCodeHandler ()
 	{
@@ -425,7 +410,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCriticalBatteryWarningLevel;
 #pragma warning disable 0169
 	static Delegate GetGetCriticalBatteryWarningLevelHandler ()
 	{
@@ -452,7 +436,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getCustomerMfgStringData;
 #pragma warning disable 0169
 	static Delegate GetGetCustomerMfgStringDataHandler ()
 	{
@@ -476,7 +459,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getDeviceName;
 #pragma warning disable 0169
 	static Delegate GetGetDeviceNameHandler ()
 	{
@@ -500,7 +482,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getDisplayType;
 #pragma warning disable 0169
 	static Delegate GetGetDisplayTypeHandler ()
 	{
@@ -528,7 +509,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getEnable11d;
 #pragma warning disable 0169
 	static Delegate GetGetEnable11dHandler ()
 	{
@@ -544,7 +524,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	}
 #pragma warning restore 0169
 
-	static Delegate? cb_setEnable11d_Z;
 #pragma warning disable 0169
 	static Delegate GetSetEnable11d_ZHandler ()
 	{
@@ -579,7 +558,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_isEnabledOtherSoundsAll;
 #pragma warning disable 0169
 	static Delegate GetIsEnabledOtherSoundsAllHandler ()
 	{
@@ -595,7 +573,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	}
 #pragma warning restore 0169
 
-	static Delegate? cb_setEnabledOtherSoundsAll_Z;
 #pragma warning disable 0169
 	static Delegate GetSetEnabledOtherSoundsAll_ZHandler ()
 	{
@@ -630,7 +607,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_isEnabledScreenCapture;
 #pragma warning disable 0169
 	static Delegate GetIsEnabledScreenCaptureHandler ()
 	{
@@ -646,7 +622,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	}
 #pragma warning restore 0169
 
-	static Delegate? cb_setEnabledScreenCapture_Z;
 #pragma warning disable 0169
 	static Delegate GetSetEnabledScreenCapture_ZHandler ()
 	{
@@ -681,7 +656,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_isEnabledStayAwake;
 #pragma warning disable 0169
 	static Delegate GetIsEnabledStayAwakeHandler ()
 	{
@@ -697,7 +671,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	}
 #pragma warning restore 0169
 
-	static Delegate? cb_setEnabledStayAwake_Z;
 #pragma warning disable 0169
 	static Delegate GetSetEnabledStayAwake_ZHandler ()
 	{
@@ -732,7 +705,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 		}
 	}
 
-	static Delegate? cb_getExpansion3p3vPower;
 #pragma warning disable 0169
 	static Delegate GetGetExpansion3p3vPowerHandler ()
 	{
@@ -762,7 +734,6 @@ internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global:
 	/// <summary>
 	/// This handler cache follows the same lazy, create-once rule as the other callbacks.
 	/// </summary>
-	static Delegate? cb_getExpansion5vPower;
 #pragma warning disable 0169
 	static Delegate GetGetExpansion5vPowerHandler ()
 	{

@@ -7,7 +7,6 @@ namespace Device.Common
     internal partial class IDeviceServiceInvoker : global::Java.Lang.Object, global::Device.Common.IDeviceService {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setNfcEnabledOption' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		static Delegate? cb_setNfcEnabledOption_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is built once and kept in a static field so the function pointer handed to
@@ -43,8 +42,6 @@ namespace Device.Common
 		/// A method ID stays IntPtr.Zero until first use and is then cached for the life of this
 		/// invoker. The lookup is lazy so that members never used never pay for GetMethodID.
 		/// </summary>
-		IntPtr id_isNfcEnabledOption;
-		IntPtr id_setNfcEnabledOption_Z;
 		public unsafe bool NfcEnabledOption {
 			get {
 				// If two threads both see zero, each looks up the same Java method and stores the
@@ -67,7 +64,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='isNonMarketAppsAllowedOption' and count(parameter)=0]"
-		static Delegate? cb_isNonMarketAppsAllowedOption;
 #pragma warning disable 0169
 		/// <summary>
 		/// Like the other handler getters, this one creates its delegate once and keeps it in a
@@ -93,7 +89,6 @@ namespace Device.Common
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setNonMarketAppsAllowedOption' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		static Delegate? cb_setNonMarketAppsAllowedOption_Z;
 #pragma warning disable 0169
 		static Delegate GetSetNonMarketAppsAllowedOption_ZHandler ()
 		{
@@ -109,8 +104,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_isNonMarketAppsAllowedOption;
-		IntPtr id_setNonMarketAppsAllowedOption_Z;
 		public unsafe bool NonMarketAppsAllowedOption {
 			get {
 				if (id_isNonMarketAppsAllowedOption == IntPtr.Zero)
@@ -127,7 +120,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getNtpServer' and count(parameter)=0]"
-		static Delegate? cb_getNtpServer;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate's return type is IntPtr because a Java String crosses JNI as an object
@@ -155,7 +147,6 @@ namespace Device.Common
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setNtpServer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		static Delegate? cb_setNtpServer_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetNtpServer_Ljava_lang_String_Handler ()
 		{
@@ -175,8 +166,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getNtpServer;
-		IntPtr id_setNtpServer_Ljava_lang_String_;
 		/// <summary>
 		/// A get or set on this property performs one JNI call on the Java object behind Handle. No
 		/// value is cached on the managed side, so each read reflects the Java side's current
@@ -212,7 +201,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getOnlyHardKeyboardEnabled' and count(parameter)=0]"
-		static Delegate? cb_getOnlyHardKeyboardEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetOnlyHardKeyboardEnabledHandler ()
 		{
@@ -229,7 +217,6 @@ namespace Device.Common
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setOnlyHardKeyboardEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		static Delegate? cb_setOnlyHardKeyboardEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetOnlyHardKeyboardEnabled_ZHandler ()
 		{
@@ -245,8 +232,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getOnlyHardKeyboardEnabled;
-		IntPtr id_setOnlyHardKeyboardEnabled_Z;
 		public unsafe bool OnlyHardKeyboardEnabled {
 			get {
 				if (id_getOnlyHardKeyboardEnabled == IntPtr.Zero)
@@ -263,7 +248,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getPartNumber' and count(parameter)=0]"
-		static Delegate? cb_getPartNumber;
 #pragma warning disable 0169
 		static Delegate GetGetPartNumberHandler ()
 		{
@@ -279,7 +263,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPartNumber;
 		/// <summary>
 		/// This is read-only because the Java interface exposes only getPartNumber, and no setter
 		/// ID or callback exists for it.
@@ -295,7 +278,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getPhoneStatus' and count(parameter)=0]"
-		static Delegate? cb_getPhoneStatus;
 #pragma warning disable 0169
 		static Delegate GetGetPhoneStatusHandler ()
 		{
@@ -315,7 +297,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPhoneStatus;
 		/// <summary>
 		/// "()I" means no arguments returning a Java int, which maps one-to-one onto a C# int with
 		/// no conversion.
@@ -329,7 +310,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getPhoneType' and count(parameter)=0]"
-		static Delegate? cb_getPhoneType;
 #pragma warning disable 0169
 		static Delegate GetGetPhoneTypeHandler ()
 		{
@@ -345,7 +325,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getPhoneType;
 		public int PhoneType {
 			get {
 				if (id_getPhoneType == IntPtr.Zero)
@@ -355,7 +334,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getProcessorInfo' and count(parameter)=0]"
-		static Delegate? cb_getProcessorInfo;
 #pragma warning disable 0169
 		static Delegate GetGetProcessorInfoHandler ()
 		{
@@ -371,7 +349,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getProcessorInfo;
 		public string ProcessorInfo {
 			get {
 				if (id_getProcessorInfo == IntPtr.Zero)
@@ -381,7 +358,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRecoveryImageVersion' and count(parameter)=0]"
-		static Delegate? cb_getRecoveryImageVersion;
 #pragma warning disable 0169
 		static Delegate GetGetRecoveryImageVersionHandler ()
 		{
@@ -397,7 +373,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRecoveryImageVersion;
 		public string RecoveryImageVersion {
 			get {
 				if (id_getRecoveryImageVersion == IntPtr.Zero)
@@ -407,7 +382,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRfidFirmwareVersion' and count(parameter)=0]"
-		static Delegate? cb_getRfidFirmwareVersion;
 #pragma warning disable 0169
 		static Delegate GetGetRfidFirmwareVersionHandler ()
 		{
@@ -423,7 +397,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRfidFirmwareVersion;
 		public string RfidFirmwareVersion {
 			get {
 				if (id_getRfidFirmwareVersion == IntPtr.Zero)
@@ -433,7 +406,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRfidSerialNumber' and count(parameter)=0]"
-		static Delegate? cb_getRfidSerialNumber;
 #pragma warning disable 0169
 		static Delegate GetGetRfidSerialNumberHandler ()
 		{
@@ -449,7 +421,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRfidSerialNumber;
 		public string RfidSerialNumber {
 			get {
 				if (id_getRfidSerialNumber == IntPtr.Zero)
@@ -459,7 +430,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRfidType' and count(parameter)=0]"
-		static Delegate? cb_getRfidType;
 #pragma warning disable 0169
 		static Delegate GetGetRfidTypeHandler ()
 		{
@@ -475,7 +445,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRfidType;
 		public int RfidType {
 			get {
 				if (id_getRfidType == IntPtr.Zero)
@@ -485,7 +454,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRingerModeInternal' and count(parameter)=0]"
-		static Delegate? cb_getRingerModeInternal;
 #pragma warning disable 0169
 		static Delegate GetGetRingerModeInternalHandler ()
 		{
@@ -501,7 +469,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRingerModeInternal;
 		public int RingerModeInternal {
 			get {
 				if (id_getRingerModeInternal == IntPtr.Zero)
@@ -511,7 +478,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRoamingTrigger' and count(parameter)=0]"
-		static Delegate? cb_getRoamingTrigger;
 #pragma warning disable 0169
 		static Delegate GetGetRoamingTriggerHandler ()
 		{
@@ -528,7 +494,6 @@ namespace Device.Common
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setRoamingTrigger' and count(parameter)=1 and parameter[1][@type='int']]"
-		static Delegate? cb_setRoamingTrigger_I;
 #pragma warning disable 0169
 		static Delegate GetSetRoamingTrigger_IHandler ()
 		{
@@ -548,8 +513,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRoamingTrigger;
-		IntPtr id_setRoamingTrigger_I;
 		/// <summary>
 		/// Reads and writes go straight to the Java object. Setting a value and reading it back
 		/// returns whatever the Java side stored, which need not equal the value written.
@@ -572,7 +535,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getRotationLockOrientation' and count(parameter)=0]"
-		static Delegate? cb_getRotationLockOrientation;
 #pragma warning disable 0169
 		static Delegate GetGetRotationLockOrientationHandler ()
 		{
@@ -588,7 +550,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getRotationLockOrientation;
 		public int RotationLockOrientation {
 			get {
 				if (id_getRotationLockOrientation == IntPtr.Zero)
@@ -598,7 +559,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getSDKVersion' and count(parameter)=0]"
-		static Delegate? cb_getSDKVersion;
 #pragma warning disable 0169
 		static Delegate GetGetSDKVersionHandler ()
 		{
@@ -614,7 +574,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSDKVersion;
 		public string SDKVersion {
 			get {
 				if (id_getSDKVersion == IntPtr.Zero)
@@ -624,7 +583,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getScannerType' and count(parameter)=0]"
-		static Delegate? cb_getScannerType;
 #pragma warning disable 0169
 		static Delegate GetGetScannerTypeHandler ()
 		{
@@ -640,7 +598,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getScannerType;
 		public int ScannerType {
 			get {
 				if (id_getScannerType == IntPtr.Zero)
@@ -650,7 +607,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getScreenBrightness' and count(parameter)=0]"
-		static Delegate? cb_getScreenBrightness;
 #pragma warning disable 0169
 		static Delegate GetGetScreenBrightnessHandler ()
 		{
@@ -666,7 +622,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getScreenBrightness;
 		/// <summary>
 		/// The value is passed through untouched. Any relation to ScreenBrightnessMax is not
 		/// enforced here.
@@ -680,7 +635,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getScreenBrightnessMax' and count(parameter)=0]"
-		static Delegate? cb_getScreenBrightnessMax;
 #pragma warning disable 0169
 		static Delegate GetGetScreenBrightnessMaxHandler ()
 		{
@@ -696,7 +650,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getScreenBrightnessMax;
 		/// <summary>
 		/// This is a separate JNI call from ScreenBrightness, so reading both gives two independent
 		/// snapshots rather than one consistent pair.
@@ -710,7 +663,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getScreenOffTimeout' and count(parameter)=0]"
-		static Delegate? cb_getScreenOffTimeout;
 #pragma warning disable 0169
 		static Delegate GetGetScreenOffTimeoutHandler ()
 		{
@@ -726,7 +678,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getScreenOffTimeout;
 		/// <summary>
 		/// The int is returned as the Java method gives it. The unit is not converted here.
 		/// </summary>
@@ -739,7 +690,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getSendDeauthBeforeConnect' and count(parameter)=0]"
-		static Delegate? cb_getSendDeauthBeforeConnect;
 #pragma warning disable 0169
 		static Delegate GetGetSendDeauthBeforeConnectHandler ()
 		{
@@ -756,7 +706,6 @@ namespace Device.Common
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='setSendDeauthBeforeConnect' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		static Delegate? cb_setSendDeauthBeforeConnect_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSendDeauthBeforeConnect_ZHandler ()
 		{
@@ -772,8 +721,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSendDeauthBeforeConnect;
-		IntPtr id_setSendDeauthBeforeConnect_Z;
 		/// <summary>
 		/// The getter name uses a "get" prefix for a boolean, unlike NfcEnabledOption, and the JNI
 		/// name must follow the Java method exactly.
@@ -794,7 +741,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getSensorAccelerometerType' and count(parameter)=0]"
-		static Delegate? cb_getSensorAccelerometerType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorAccelerometerTypeHandler ()
 		{
@@ -810,7 +756,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSensorAccelerometerType;
 		public int SensorAccelerometerType {
 			get {
 				if (id_getSensorAccelerometerType == IntPtr.Zero)
@@ -820,7 +765,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getSensorCpuTemperatureType' and count(parameter)=0]"
-		static Delegate? cb_getSensorCpuTemperatureType;
 #pragma warning disable 0169
 		static Delegate GetGetSensorCpuTemperatureTypeHandler ()
 		{
@@ -836,7 +780,6 @@ namespace Device.Common
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getSensorCpuTemperatureType;
 		public int SensorCpuTemperatureType {
 			get {
 				if (id_getSensorCpuTemperatureType == IntPtr.Zero)
@@ -846,7 +789,6 @@ namespace Device.Common
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IDeviceService']/method[@name='getSensorGyroscopeType' and count(parameter)=0]"
-		static Delegate? cb_getSensorGyroscopeType;
 #pragma warning disable 0169
 		/// <summary>
 		/// No managed property for this getter appears in this part of the class. The handler still

@@ -37,7 +37,6 @@ namespace Device.Common {
 		/// reachable while native code holds a pointer to it. If the garbage collector reclaimed
 		/// it, a later call from Java would jump into freed memory.
 		/// </summary>
-		static Delegate cb_getSensorLightType;
 		#pragma warning disable 0169
 		/// <summary>
 		/// Nothing in this file calls this handler. Warning 0169 is turned off around it for that
@@ -73,7 +72,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorMagneticFieldType;
 		#pragma warning disable 0169
 		static Delegate GetGetSensorMagneticFieldTypeHandler ()
 		{
@@ -97,7 +95,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorPressureType;
 		#pragma warning disable 0169
 		static Delegate GetGetSensorPressureTypeHandler ()
 		{
@@ -121,7 +118,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getSensorProximityType;
 		#pragma warning disable 0169
 		static Delegate GetGetSensorProximityTypeHandler ()
 		{
@@ -149,7 +145,6 @@ namespace Device.Common {
 		/// String results use the IntPtr form, because a Java String crosses JNI as an object
 		/// reference, not as a value.
 		/// </summary>
-		static Delegate cb_getSerialNumber;
 		#pragma warning disable 0169
 		static Delegate GetGetSerialNumberHandler ()
 		{
@@ -185,7 +180,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getStyluspenMode;
 		#pragma warning disable 0169
 		static Delegate GetGetStyluspenModeHandler ()
 		{
@@ -209,7 +203,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchFirmwareVersion;
 		#pragma warning disable 0169
 		static Delegate GetGetTouchFirmwareVersionHandler ()
 		{
@@ -233,7 +226,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchSensitivityValue;
 #pragma warning disable 0169
 		static Delegate GetGetTouchSensitivityValueHandler ()
 		{
@@ -253,7 +245,6 @@ namespace Device.Common {
 		/// The setter callback has its own delegate cache. Its name carries the suffix _I to match
 		/// the "(I)V" descriptor.
 		/// </summary>
-		static Delegate cb_setTouchSensitivityValue_I;
 #pragma warning disable 0169
 		static Delegate GetSetTouchSensitivityValue_IHandler ()
 		{
@@ -298,7 +289,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getTouchType;
 		#pragma warning disable 0169
 		static Delegate GetGetTouchTypeHandler ()
 		{
@@ -322,7 +312,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getVibrateIntensity;
 #pragma warning disable 0169
 		static Delegate GetGetVibrateIntensityHandler ()
 		{
@@ -338,7 +327,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setVibrateIntensity_I;
 #pragma warning disable 0169
 		static Delegate GetSetVibrateIntensity_IHandler ()
 		{
@@ -369,7 +357,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getVibrateOnTouchEnabled;
 #pragma warning disable 0169
 		static Delegate GetGetVibrateOnTouchEnabledHandler ()
 		{
@@ -388,7 +375,6 @@ namespace Device.Common {
 		/// <summary>
 		/// The suffix _Z stands for the JNI boolean descriptor, matching "(Z)V".
 		/// </summary>
-		static Delegate cb_setVibrateOnTouchEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetVibrateOnTouchEnabled_ZHandler ()
 		{
@@ -425,7 +411,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWLANPowerSaveMode;
 #pragma warning disable 0169
 		static Delegate GetGetWLANPowerSaveModeHandler ()
 		{
@@ -441,7 +426,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setWLANPowerSaveMode_Z;
 #pragma warning disable 0169
 		static Delegate GetSetWLANPowerSaveMode_ZHandler ()
 		{
@@ -476,7 +460,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiApState;
 #pragma warning disable 0169
 		static Delegate GetGetWifiApStateHandler ()
 		{
@@ -500,7 +483,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiConfigurationDataVersion;
 		#pragma warning disable 0169
 		static Delegate GetGetWifiConfigurationDataVersionHandler ()
 		{
@@ -524,7 +506,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiDriverVersion;
 		#pragma warning disable 0169
 		static Delegate GetGetWifiDriverVersionHandler ()
 		{
@@ -548,7 +529,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiFirmwareVersion;
 		#pragma warning disable 0169
 		static Delegate GetGetWifiFirmwareVersionHandler ()
 		{
@@ -572,7 +552,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiIpAddress;
 		#pragma warning disable 0169
 		static Delegate GetGetWifiIpAddressHandler ()
 		{
@@ -596,7 +575,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiMacAddress;
 		#pragma warning disable 0169
 		static Delegate GetGetWifiMacAddressHandler ()
 		{
@@ -620,7 +598,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiSleepPolicy;
 #pragma warning disable 0169
 		static Delegate GetGetWifiSleepPolicyHandler ()
 		{
@@ -636,7 +613,6 @@ namespace Device.Common {
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setWifiSleepPolicy_I;
 #pragma warning disable 0169
 		static Delegate GetSetWifiSleepPolicy_IHandler ()
 		{
@@ -671,7 +647,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiState;
 #pragma warning disable 0169
 		static Delegate GetGetWifiStateHandler ()
 		{
@@ -695,7 +670,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiStatus;
 #pragma warning disable 0169
 		static Delegate GetGetWifiStatusHandler ()
 		{
@@ -719,7 +693,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getWifiType;
 #pragma warning disable 0169
 		static Delegate GetGetWifiTypeHandler ()
 		{
@@ -743,7 +716,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_getXloaderImageVersion;
 		#pragma warning disable 0169
 		static Delegate GetGetXloaderImageVersionHandler ()
 		{
@@ -767,7 +739,6 @@ namespace Device.Common {
 			}
 		}
 
-		static Delegate cb_adjustStreamVolume_III;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is for the only method here with more than one parameter.

@@ -1,8 +1,113 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Device.Common {
+	[Register ("device/common/IScannerService", DoNotGenerateAcw=true)]
 	internal partial class IScannerServiceInvoker : global::Java.Lang.Object, global::Device.Common.IScannerService {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/IScannerService", typeof (IScannerServiceInvoker));
+
+		global::System.IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Device.Common.IScannerService GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Device.Common.IScannerService> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "device.common.IScannerService"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IScannerServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		// The handler delegates and method IDs of the methods in this part, each set on first use.
+		static IntPtr id_aDecodeImageStreamInit;
+		static Delegate cb_aDecodeImageStreamRead_arrayB;
+		static IntPtr id_aDecodeImageStreamRead_arrayB;
+		static Delegate cb_aDecodeImageStreamStart;
+		static IntPtr id_aDecodeImageStreamStart;
+		static Delegate cb_aDecodeImageStreamStop;
+		static IntPtr id_aDecodeImageStreamStop;
+		static Delegate cb_aDecodeImageTestMode_Z;
+		static IntPtr id_aDecodeImageTestMode_Z;
+		static Delegate cb_aDecodeNotifyState_I;
+		static IntPtr id_aDecodeNotifyState_I;
+		static Delegate cb_aDecodeOemInit;
+		static IntPtr id_aDecodeOemInit;
+		static Delegate cb_aDecodeOpenBeepFile_Ljava_lang_String_;
+		static IntPtr id_aDecodeOpenBeepFile_Ljava_lang_String_;
+		static Delegate cb_aDecodeRestore1DSetting;
+		static IntPtr id_aDecodeRestore1DSetting;
+		static Delegate cb_aDecodeSet1DQuietZoneLevel_I;
+		static IntPtr id_aDecodeSet1DQuietZoneLevel_I;
+		static Delegate cb_aDecodeSetAction_Ldevice_common_ActionConfig_II;
+		static IntPtr id_aDecodeSetAction_Ldevice_common_ActionConfig_II;
+		static Delegate cb_aDecodeSetAdaptiveScanningMode_I;
+		static IntPtr id_aDecodeSetAdaptiveScanningMode_I;
+		static Delegate cb_aDecodeSetAimOn_I;
+		static IntPtr id_aDecodeSetAimOn_I;
+		static Delegate cb_aDecodeSetAimerEnable_I;
+		static IntPtr id_aDecodeSetAimerEnable_I;
+		static Delegate cb_aDecodeSetAimerTimeOut_I;
+		static IntPtr id_aDecodeSetAimerTimeOut_I;
+		static Delegate cb_aDecodeSetBeepEnable_I;
+		static IntPtr id_aDecodeSetBeepEnable_I;
+		static Delegate cb_aDecodeSetBeepFailFile_Ljava_lang_String_;
+		static IntPtr id_aDecodeSetBeepFailFile_Ljava_lang_String_;
+		static Delegate cb_aDecodeSetBeepSuccessFile_Ljava_lang_String_;
+		static IntPtr id_aDecodeSetBeepSuccessFile_Ljava_lang_String_;
+		static Delegate cb_aDecodeSetBidirectionalMode_I;
+		static IntPtr id_aDecodeSetBidirectionalMode_I;
+		static Delegate cb_aDecodeSetCenterWindowEnable_I;
+		static IntPtr id_aDecodeSetCenterWindowEnable_I;
+		static Delegate cb_aDecodeSetCenterWindowTolerance_I;
+		static IntPtr id_aDecodeSetCenterWindowTolerance_I;
+		static Delegate cb_aDecodeSetCharset_Ljava_lang_String_;
+		static IntPtr id_aDecodeSetCharset_Ljava_lang_String_;
+		static Delegate cb_aDecodeSetClockMode24Mhz_I;
+		static IntPtr id_aDecodeSetClockMode24Mhz_I;
+
+		IntPtr id_asBinder;
+		public unsafe global::Android.OS.IBinder AsBinder ()
+		{
+			if (id_asBinder == IntPtr.Zero)
+				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+		}
 
 		/// <summary>
 		/// Returns whatever the Java service reports; this wrapper adds no checks of its own. The

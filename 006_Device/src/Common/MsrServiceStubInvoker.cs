@@ -33,7 +33,7 @@ namespace Device.Common
 		/// </summary>
 		protected override Type ThresholdType { get { return _members.ManagedPeerType; } }
 
-		public override string FirmwareVersion
+		public override unsafe string FirmwareVersion
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='getFirmwareVersion' and count(parameter)=0]"
 			[Register("getFirmwareVersion", "()Ljava/lang/String;", "GetGetFirmwareVersionHandler")]
@@ -42,7 +42,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_Close' and count(parameter)=0]"
 		[Register("msr_Close", "()I", "GetMsr_CloseHandler")]
-		public override int Msr_Close()
+		public override unsafe int Msr_Close()
 		{
 			// Each signature string has the form name.descriptor and must match the Java method
 			// exactly; a mismatch is found only at run time, when the method is first looked up.
@@ -109,14 +109,14 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_StartRead' and count(parameter)=0]"
 		[Register("msr_StartRead", "()I", "GetMsr_StartReadHandler")]
-		public override int Msr_StartRead()
+		public override unsafe int Msr_StartRead()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_StartRead.()I", this, null);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_StopRead' and count(parameter)=0]"
 		[Register("msr_StopRead", "()I", "GetMsr_StopReadHandler")]
-		public override int Msr_StopRead()
+		public override unsafe int Msr_StopRead()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_StopRead.()I", this, null);
 		}
@@ -152,7 +152,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_endFirmwareUpdate' and count(parameter)=0]"
 		[Register("msr_endFirmwareUpdate", "()Z", "GetMsr_endFirmwareUpdateHandler")]
-		public override bool Msr_endFirmwareUpdate()
+		public override unsafe bool Msr_endFirmwareUpdate()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod("msr_endFirmwareUpdate.()Z", this, null);
 		}
@@ -169,7 +169,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_rdi_clear' and count(parameter)=0]"
 		[Register("msr_rdi_clear", "()I", "GetMsr_rdi_clearHandler")]
-		public override int Msr_rdi_clear()
+		public override unsafe int Msr_rdi_clear()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_rdi_clear.()I", this, null);
 		}
@@ -177,7 +177,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_rdi_close' and count(parameter)=0]"
 		[Register("msr_rdi_close", "()I", "GetMsr_rdi_closeHandler")]
-		public override int Msr_rdi_close()
+		public override unsafe int Msr_rdi_close()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_rdi_close.()I", this, null);
 		}
@@ -195,7 +195,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_rdi_is_enabled' and count(parameter)=0]"
 		[Register("msr_rdi_is_enabled", "()I", "GetMsr_rdi_is_enabledHandler")]
-		public override int Msr_rdi_is_enabled()
+		public override unsafe int Msr_rdi_is_enabled()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_rdi_is_enabled.()I", this, null);
 		}
@@ -203,7 +203,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_rdi_nelem' and count(parameter)=0]"
 		[Register("msr_rdi_nelem", "()I", "GetMsr_rdi_nelemHandler")]
-		public override int Msr_rdi_nelem()
+		public override unsafe int Msr_rdi_nelem()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_rdi_nelem.()I", this, null);
 		}
@@ -211,7 +211,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_rdi_open' and count(parameter)=0]"
 		[Register("msr_rdi_open", "()I", "GetMsr_rdi_openHandler")]
-		public override int Msr_rdi_open()
+		public override unsafe int Msr_rdi_open()
 		{
 			return _members.InstanceMethods.InvokeAbstractInt32Method("msr_rdi_open.()I", this, null);
 		}
@@ -282,7 +282,7 @@ namespace Device.Common
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_startFirmwareUpdate' and count(parameter)=0]"
 		[Register("msr_startFirmwareUpdate", "()Z", "GetMsr_startFirmwareUpdateHandler")]
-		public override bool Msr_startFirmwareUpdate()
+		public override unsafe bool Msr_startFirmwareUpdate()
 		{
 			return _members.InstanceMethods.InvokeAbstractBooleanMethod("msr_startFirmwareUpdate.()Z", this, null);
 		}

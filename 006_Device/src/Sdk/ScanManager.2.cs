@@ -21,7 +21,7 @@ namespace Device.Sdk
 
         // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetLastError' and count(parameter)=0]"
         [Register("aDecodeGetLastError", "()I", "GetADecodeGetLastErrorHandler")]
-        public virtual int ADecodeGetLastError()
+        public virtual unsafe int ADecodeGetLastError()
         {
             // The member key is the Java method name joined to its JNI signature, here "()I". Both
             // parts must match the Java method exactly, or the lookup fails at run time instead of
@@ -186,7 +186,7 @@ namespace Device.Sdk
         // Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']/method[@name='aDecodeGetMultipleConfirm' and count(parameter)=0]"
         [Register("aDecodeGetMultipleConfirm", "()I", "GetADecodeGetMultipleConfirmHandler")]
         [global::System.Obsolete("deprecated")]
-        public virtual int ADecodeGetMultipleConfirm()
+        public virtual unsafe int ADecodeGetMultipleConfirm()
         {
             // The Obsolete attribute only warns callers at compile time. The call still reaches
             // Java exactly as the other getters do.

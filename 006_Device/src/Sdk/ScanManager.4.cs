@@ -4,8 +4,6 @@ using Java.Interop;
 
 namespace Device.Sdk {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='device.sdk']/class[@name='ScanManager']"
-	[global::Android.Runtime.Register ("device/sdk/ScanManager", DoNotGenerateAcw=true)]
 	public partial class ScanManager : global::Java.Lang.Object {
 #pragma warning disable 0169
 		/// <summary>

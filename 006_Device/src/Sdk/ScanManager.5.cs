@@ -630,5 +630,29 @@ namespace Device.Sdk
             var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
             return __rm;
         }
+
+        static Delegate GetADecodeSymSetEnable_IIHandler ()
+        {
+            if (cb_aDecodeSymSetEnable_II == null)
+                cb_aDecodeSymSetEnable_II = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, int, int> (n_ADecodeSymSetEnable_II));
+            return cb_aDecodeSymSetEnable_II;
+        }
+
+        static void n_ADecodeSymSetEnable_II (IntPtr jnienv, IntPtr native__this, int symIndex, int enable)
+        {
+            var __this = global::Java.Lang.Object.GetObject<ScanManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.ADecodeSymSetEnable (symIndex, enable);
+        }
+
+        [Register ("aDecodeSymSetEnable", "(II)V", "GetADecodeSymSetEnable_IIHandler")]
+        public virtual unsafe void ADecodeSymSetEnable (int symIndex, int enable)
+        {
+            const string __id = "aDecodeSymSetEnable.(II)V";
+
+            var __args = stackalloc JniArgumentValue [2];
+            __args [0] = new JniArgumentValue (symIndex);
+            __args [1] = new JniArgumentValue (enable);
+            _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+        }
     }
 }

@@ -184,6 +184,8 @@ namespace Device.Sdk {
 		static Delegate? cb_aRegisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_;
 		static Delegate? cb_aUnregisterDecodeStateCallback_Ldevice_common_DecodeStateCallback_;
 
+		static readonly JniPeerMembers _members = new XAPeerMembers ("device/sdk/ScanManager", typeof (ScanManager));
+
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

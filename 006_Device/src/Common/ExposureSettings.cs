@@ -1,0 +1,45 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Device.Common {
+	/// <summary>
+	/// The imager exposure settings, read and written through the scanner service.
+	/// </summary>
+	[global::Android.Runtime.Register ("device/common/ExposureSettings", DoNotGenerateAcw=true)]
+	public class ExposureSettings : global::Java.Lang.Object, global::Android.OS.IParcelable {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("device/common/ExposureSettings", typeof (ExposureSettings));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ExposureSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ExposureSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}
