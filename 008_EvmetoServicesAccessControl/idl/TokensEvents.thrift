@@ -5,7 +5,6 @@ include "Devices.thrift"
 include "Physical.thrift"
 include "Tokens.thrift"
 
-// The app uses both spellings; EntryScan and ExitScan are aliases.
 enum TokenEventType {
   ENTRY = 0
   EXIT = 1
@@ -13,11 +12,8 @@ enum TokenEventType {
   SEAT = 3
   SPOT = 4
   OTHER = 5
-  EntryScan = 0
-  ExitScan = 1
 }
 
-// The app uses both spellings; NotFound and BadToken are aliases of NOT_FOUND.
 enum Result {
   Unknown = 0
   SUCCESS = 1
@@ -26,8 +22,6 @@ enum Result {
   NOT_FOUND = 4
   BLOCKED = 5
   SUPPRESSED = 6
-  NotFound = 4
-  BadToken = 4
 }
 
 enum TokenRejectionType {

@@ -309,13 +309,13 @@ namespace EvmeTo.Core.Managers
 
             // Only entry and exit scans count; the last one in the list is taken as the current
             // state.
-            var lastEvent = history?.LastOrDefault(r => r.Type == TokenEventType.EntryScan || r.Type == TokenEventType.ExitScan);
+            var lastEvent = history?.LastOrDefault(r => r.Type == TokenEventType.ENTRY || r.Type == TokenEventType.EXIT);
             if (history == null || history.Count == 0 || lastEvent == null)
             {
                 throw new TokenValidationException(ErrorMessages.EntryCode_NoData);
             }
 
-            if (lastEvent.TokenEventResult.Result == Result.Unknown || lastEvent.TokenEventResult.Result == Result.BadToken)
+            if (lastEvent.TokenEventResult.Result == Result.Unknown || lastEvent.TokenEventResult.Result == Result.NOT_FOUND)
             {
                 throw new TokenValidationException(ErrorMessages.EntryCode_NotRecognized);
             }
@@ -335,7 +335,7 @@ namespace EvmeTo.Core.Managers
                 PlaceIdentifier = lastEvent.GetPlaceIdentifier(),
             };
 
-            var filteredHistory = history.Where(hr => hr.Type == TokenEventType.EntryScan || hr.Type == TokenEventType.ExitScan); // Filter only entry/exit results
+            var filteredHistory = history.Where(hr => hr.Type == TokenEventType.ENTRY || hr.Type == TokenEventType.EXIT); // Filter only entry/exit results
             foreach (var historyResult in filteredHistory)
             {
                 // Each history row is rated with the token status of the latest event, not its

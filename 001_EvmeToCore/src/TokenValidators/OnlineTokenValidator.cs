@@ -113,7 +113,7 @@ namespace EvmeTo.Core.TokenValidators
 
             // Unknown and NotFound are raised as exceptions so that they reach the user as a
             // not-recognized message.
-            if (apiResponse.TokenEventResult.Result == services.Result.Unknown || apiResponse.TokenEventResult.Result == services.Result.NotFound)
+            if (apiResponse.TokenEventResult.Result == services.Result.Unknown || apiResponse.TokenEventResult.Result == services.Result.NOT_FOUND)
             {
                 throw new TokenValidationException(ErrorMessages.EntryCode_NotRecognized);
             }

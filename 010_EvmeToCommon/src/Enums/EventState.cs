@@ -1,15 +1,13 @@
 namespace EvmeTo.Common.Enums
 {
+    /// <summary>
+    /// Checkin while the gates are open and tickets are scanned; Closed otherwise.
+    /// </summary>
     public enum EventState
     {
         Unknown,
-        Published,
-        Active,
-        Ongoing,
-        Previous,
-        Closed,
-        Initialized,
         Checkin,
+        Closed,
         NotFound
     }
 }

@@ -29,7 +29,7 @@ namespace EvmeTo.Tests.Core
             var summer = Event(new DateTime(2030, 6, 1, 17, 30, 0), new DateTime(2030, 6, 1, 20, 0, 0)).ToEvent();
             Assert.Equal((new DateTime(2030, 6, 1, 19, 30, 0), new DateTime(2030, 6, 1, 18, 0, 0), new DateTime(2030, 6, 1, 22, 30, 0)),
                 (summer.StartTime, summer.GatesOpenTime, summer.GatesCloseTime));
-            Assert.Equal((EventState.Previous, "Europe/Amsterdam"), (summer.State, summer.TimeZone));
+            Assert.Equal((EventState.Closed, "Europe/Amsterdam"), (summer.State, summer.TimeZone));
             Assert.Equal(new DateTime(2030, 1, 1, 13, 0, 0), At(new DateTime(2030, 1, 1, 12, 0, 0)).FromThriftInstant("Europe/Amsterdam"));
         }
 
@@ -39,7 +39,7 @@ namespace EvmeTo.Tests.Core
             var now = DateTime.UtcNow;
             var current = Event(now.AddMinutes(30), now.AddHours(2)).ToEvent();
 
-            Assert.Equal((EventState.Ongoing, true, EventState.Ongoing), (current.State, current.IsOfflineEventActive(), current.GetOfflineEventState()));
+            Assert.Equal((EventState.Checkin, true, EventState.Checkin), (current.State, current.IsOfflineEventActive(), current.GetOfflineEventState()));
             Assert.False(Event(now.AddHours(3), now.AddHours(5)).ToEvent().IsOfflineEventActive());
         }
     }

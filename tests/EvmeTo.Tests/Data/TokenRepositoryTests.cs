@@ -19,7 +19,7 @@ namespace EvmeTo.Tests.Data
         {
             Id = id,
             Status = TokenStatusEnum.Valid,
-            Event = new Event { Id = "ev1", Name = "Final", State = EventState.Active, StartTime = new DateTime(2030, 1, 1, 18, 0, 0) },
+            Event = new Event { Id = "ev1", Name = "Final", State = EventState.Checkin, StartTime = new DateTime(2030, 1, 1, 18, 0, 0) },
             Seat = new TokenSeat { SeatCode = "12" },
             Representations = barcodes.Select(b => new TokenRepresentation { Type = TokenRepresentationType.Barcode, Representation = b }).ToList()
         };

@@ -459,13 +459,13 @@ namespace EvmeTo.Core.ApiServices.Extensions
             var now = NodaTime.SystemClock.Instance.GetCurrentInstant().FromNodaTimeInstant(physicalEvent.DisplayTimezone);
 
             // State is computed only when the model is built and is not updated later. Both bounds
-            // count as open, and an event whose gates have not opened yet is also marked Previous.
+            // count as open, and an event whose gates have not opened yet is also marked Closed.
             return new Event
             {
                 Id = physicalEvent.Id,
                 State = now >= gatesOpenTime && now <= gatesCloseTime
-                    ? EventState.Ongoing
-                    : EventState.Previous,
+                    ? EventState.Checkin
+                    : EventState.Closed,
                 Description = physicalEvent.Description.Values.FirstOrDefault(),
                 StartTime = startTime,
                 GatesOpenTime = gatesOpenTime,

@@ -105,14 +105,14 @@ namespace EvmeTo.Core.General.Extensions
         }
 
         /// <summary>
-        /// The event's state by the clock, as ToEvent works it out: Ongoing while the gates are open.
+        /// The event's state by the clock, as ToEvent works it out: Checkin while the gates are open.
         /// </summary>
         public static EventState GetOfflineEventState(this Event @event)
         {
             if (@event == null)
                 return EventState.Unknown;
 
-            return @event.IsOfflineEventActive() ? EventState.Ongoing : EventState.Previous;
+            return @event.IsOfflineEventActive() ? EventState.Checkin : EventState.Closed;
         }
     }
 }

@@ -23,7 +23,5 @@ namespace Evmeto.Services.AccessControl.Tokens.Events
     NOT_FOUND = 4,
     BLOCKED = 5,
     SUPPRESSED = 6,
-    NotFound = 4,
-    BadToken = 4,
   }
 }

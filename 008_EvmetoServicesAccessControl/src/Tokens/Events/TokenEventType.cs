@@ -22,7 +22,5 @@ namespace Evmeto.Services.AccessControl.Tokens.Events
     SEAT = 3,
     SPOT = 4,
     OTHER = 5,
-    EntryScan = 0,
-    ExitScan = 1,
   }
 }
