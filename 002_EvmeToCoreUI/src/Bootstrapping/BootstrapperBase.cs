@@ -1,6 +1,5 @@
 using Autofac;
 using EvmeTo.Core.Bootstrapping;
-using EvmeTo.Core.Bootstrapping.Interfaces;
 using EvmeTo.Core.General.Extensions;
 using EvmeTo.Core.UI.Bootstrapping;
 

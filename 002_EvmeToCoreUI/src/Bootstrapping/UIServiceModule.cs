@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Autofac;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Services;

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Autofac;
 using EvmeTo.Core.UI.ViewModels;
 using EvmeTo.Core.UI.ViewModels.SelfScan;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using EvmeTo.Core.General.Extensions;
-using EvmeTo.Core.General.Localization;
 using EvmeTo.Core.UI.Models.Extensions;
 using EvmeTo.Core.UI.ViewModels;
 using Xamarin.Forms;
@@ -9,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Controls
 {
-    [XamlFilePath("Controls/EventInfoViewer.xaml")]
     public partial class EventInfoViewer : ContentView
     {
         public EventInfoViewer()
@@ -27,7 +25,7 @@ namespace EvmeTo.Core.UI.Controls
                 // events and otherwise collapses to zero height.
                 if (InfoGrid.RowDefinitions.Any())
                 {
-                    InfoGrid.RowDefinitions[0].Height = model.EventState == Common.Enums.EventState.Active
+                    InfoGrid.RowDefinitions[0].Height = model.EventState == Common.Enums.EventState.Checkin
                         ? GridLength.Auto
                         : 0;
                 }

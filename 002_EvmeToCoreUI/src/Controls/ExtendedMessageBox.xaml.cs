@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Controls
 {
-    [XamlFilePath("Controls/ExtendedMessageBox.xaml")]
     public partial class ExtendedMessageBox : ViewBase<ExtendedMessageBoxViewModel>
     {
         public ExtendedMessageBox() : base(null)

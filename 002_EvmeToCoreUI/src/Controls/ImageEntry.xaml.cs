@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Controls
 {
-    [XamlFilePath("Controls/ImageEntry.xaml")]
     public partial class ImageEntry : ContentView
     {
         public int EntryHeight

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Controls
 {
-    [XamlFilePath("Controls/InlineMessageBox.xaml")]
     public partial class InlineMessageBox : ViewBase<InlineMessageBoxViewModel>
     {
         /// <summary>

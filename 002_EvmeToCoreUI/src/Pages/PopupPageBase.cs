@@ -73,7 +73,7 @@ namespace EvmeTo.Core.UI.Pages
 
         private void ChangedAppStateMessage_Handler(object sender, AppStateChangedEventArgs stateEventArg)
         {
-            // Any state other than Sleep re-runs PageAppearing, so Initialize may be called again
+            // Any state other than Background re-runs PageAppearing, so Initialize may be called again
             // on an already initialized view model.
             if (stateEventArg.State == General.Enums.ApplicationState.Background)
             {

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Styles
 {
-    [XamlFilePath("Styles/ColorsResources.xaml")]
     public partial class ColorsResources
     {
         /// <summary>

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Styles
 {
-    [XamlFilePath("Styles/SelfScanResources.xaml")]
     public partial class SelfScanResources
     {
         /// <summary>

@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace EvmeTo.Core.UI.ViewConverters
 {
     /// <summary>
-    /// SingleScan gives the single-scan overlay key; every other value gives the continuous one.
+    /// Single gives the single-scan overlay key; every other value gives the continuous one.
     /// </summary>
     public class CameraScanModeConverter : IValueConverter
     {

@@ -57,12 +57,12 @@ namespace EvmeTo.Core.UI.ViewModels
                 // fallback.
                 MenuItems = new List<AboutListItem>()
                 {
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblMakeModel, Detail = deviceData != null ? deviceData.MakeModel : ErrorMessages.ItemAvailability_NotSet },
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblDeviceOS, Detail = deviceData != null ? deviceData.OSVersion : ErrorMessages.ItemAvailability_NotSet },
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblScannerName, Detail = _appStateManager.CurrentDevice != null ? _appStateManager.CurrentDevice.Name : ErrorMessages.ItemAvailability_NotSet },
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblScannerAppVersion, Detail = _appInfoService.GetAppVersionDetails() },
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblVendorId, Detail = deviceData != null ? deviceData.UniqueId : ErrorMessages.ItemAvailability_NotSet },
-                    new AboutListItem { Text = Pages.AboutDevicePage_LblApiVersion, Detail = _apiManager.ApiClientVersion },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblMakeModel, Detail = deviceData != null ? deviceData.MakeModel : ErrorMessages.ItemAvailability_NotSet },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblDeviceOS, Detail = deviceData != null ? deviceData.OSVersion : ErrorMessages.ItemAvailability_NotSet },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblScannerName, Detail = _appStateManager.CurrentDevice != null ? _appStateManager.CurrentDevice.Name : ErrorMessages.ItemAvailability_NotSet },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblScannerAppVersion, Detail = _appInfoService.GetAppVersionDetails() },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblVendorId, Detail = deviceData != null ? deviceData.UniqueId : ErrorMessages.ItemAvailability_NotSet },
+                    new AboutListItem { Text = Resources.Pages.AboutDevicePage_LblApiVersion, Detail = _apiManager.ApiClientVersion },
                 };
             }
             catch (Exception)

@@ -4,7 +4,6 @@ using Rg.Plugins.Popup.Contracts;
 using EvmeTo.Common.Enums;
 using EvmeTo.Common.Interfaces;
 using EvmeTo.Common.Models;
-using EvmeTo.Common.Plugin.Forms.Controls;
 using EvmeTo.Core.General.Models;
 using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.PlatformServices.Interfaces;
@@ -81,7 +80,7 @@ namespace EvmeTo.Core.UI.ViewModels
             IsBacklightEnabled = ApplicationManager.CameraSessionSettings.Backlight;
             ScanMode = ApplicationManager.CameraSessionSettings.ScanMode;
             IsScanModeEnabled = ApplicationManager.CameraSessionSettings.CanChangeScanMode;
-            // Self-scan hides the backlight control (null), locks scan mode and forces AutoFast
+            // Self-scan hides the backlight control (null), locks scan mode and forces Continuous
             // into the shared session settings as well.
             if (SelfScanningMode)
             {
@@ -220,7 +219,7 @@ namespace EvmeTo.Core.UI.ViewModels
         }
 
         /// <summary>
-        /// Only flips between AutoSmart and AutoFast; any other mode is left as is but still
+        /// Only flips between Single and Continuous; any other mode is left as is but still
         /// written back to the session.
         /// </summary>
         private void ScanModeCommand()

@@ -18,12 +18,11 @@ using EvmeTo.Core.Resources;
 using EvmeTo.Core.Scanning.EventArguments;
 using EvmeTo.Core.Scanning.Interfaces;
 using EvmeTo.Core.Scanning.BravitorXT;
-using EvmeTo.Core.UI.Events;
 using EvmeTo.Core.UI.Models.EventArguments;
 using EvmeTo.Core.UIServices.Interfaces;
-using EvmeTo.Core.UIServices.PopupDialogs;
 using Xamarin.Forms;
 using Command = Xamarin.Forms.Command;
+using Device = Xamarin.Forms.Device;
 
 namespace EvmeTo.Core.UI.ViewModels
 {

@@ -78,11 +78,11 @@ namespace EvmeTo.Core.UI.ViewModels
             NfcTagIdNumberOfDigitsMinusClickCommand = new Command(NfcTagIdNumberOfDigitsMinusCommand);
             NfcTagIdNumberOfDigitsPlusClickCommand = new Command(NfcTagIdNumberOfDigitsPlusCommand);
 
-            NfcIsEnableText = Pages.SettingsPage_NfcSettings_IsNfcEnableTitle;
-            NfcIsEnableDescription = Pages.SettingsPage_NfcSettings_IsNfcEnableDescription;
-            NfcTagIdFixedLengthEnabledTitle = Pages.SettingsPage_NfcSettings_NfcTagIdFixedLengthTitle;
-            NfcTagIdFixedLengthEnabledDescription = Pages.SettingsPage_NfcSettings_NfcTagIdFixedLengthDescription;
-            NfcTagIdNumberOfDigitsTitle = Pages.SettingsPage_NfcSettings_NfcTagIdNumberOfDigitsTitle;
+            NfcIsEnableText = Resources.Pages.SettingsPage_NfcSettings_IsNfcEnableTitle;
+            NfcIsEnableDescription = Resources.Pages.SettingsPage_NfcSettings_IsNfcEnableDescription;
+            NfcTagIdFixedLengthEnabledTitle = Resources.Pages.SettingsPage_NfcSettings_NfcTagIdFixedLengthTitle;
+            NfcTagIdFixedLengthEnabledDescription = Resources.Pages.SettingsPage_NfcSettings_NfcTagIdFixedLengthDescription;
+            NfcTagIdNumberOfDigitsTitle = Resources.Pages.SettingsPage_NfcSettings_NfcTagIdNumberOfDigitsTitle;
 
             var nfcSettings = _applicationManager.NfcSettings;
 

@@ -16,7 +16,6 @@ using EvmeTo.Core.UIServices.Interfaces;
 using Rg.Plugins.Popup.Contracts;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using NavigationParameters = EvmeTo.Core.General.Navigation.NavigationParameters;
 
 namespace EvmeTo.Core.UI.ViewModels
 {

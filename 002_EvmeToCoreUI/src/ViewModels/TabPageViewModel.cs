@@ -173,7 +173,7 @@ namespace EvmeTo.Core.UI.ViewModels
 
 
         /// <summary>
-        /// Only Venue and Entrance trigger a push; the pending value is reset to Nothing only when
+        /// Only SetVenue and SetEntrance trigger a push; the pending value is reset to Nothing only when
         /// the push completes without throwing.
         /// </summary>
         async Task GoToRightPageAfterLoginAsync()

@@ -1,4 +1,3 @@
-using EvmeTo.Core.Bootstrap;
 using EvmeTo.Core.General;
 using EvmeTo.Core.Resources;
 using EvmeTo.Core.UI.Pages.SelfScan;
@@ -10,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Pages.SelfScan
 {
-    [XamlFilePath("Pages/SelfScan/SelfScanCameraOverlay.xaml")]
     public partial class SelfScanCameraOverlay : ViewBase<SelfScanCameraOverlayViewModel>
     {
         /// <summary>

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Pages.SelfScan
 {
-    [XamlFilePath("Pages/SelfScan/SelfScanMenuPage.xaml")]
     public partial class SelfScanMenuPage : PageBase<SelfScanMenuPageViewModel>
     {
         /// <summary>

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Pages.SelfScan
 {
-    [XamlFilePath("Pages/SelfScan/SelfScanPreferencesPage.xaml")]
     public partial class SelfScanPreferencesPage : PageBase<SelfScanPreferencesPageViewModel>
     {
         /// <summary>

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Pages.SelfScan
 {
-    [XamlFilePath("Pages/SelfScan/SelfScanningCodePopup.xaml")]
     public partial class SelfScanningCodePopup : PopupPageBase<SelfScanningPopupViewModel>
     {
         public SelfScanningCodePopup(INavigationPageParameters pageParameters = null) : base(pageParameters)

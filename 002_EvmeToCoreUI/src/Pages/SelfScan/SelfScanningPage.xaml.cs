@@ -1,5 +1,4 @@
 using System;
-using EvmeTo.Core.Bootstrap;
 using EvmeTo.Core.General.Navigation;
 using EvmeTo.Core.UI.Pages.SelfScan;
 using EvmeTo.Core.UI.Pages;
@@ -10,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace EvmeTo.Core.UI.Pages.SelfScan
 {
-    [XamlFilePath("Pages/SelfScan/SelfScanningPage.xaml")]
     public partial class SelfScanningPage : PageBase<SelfScanningPageViewModel>
     {
         public SelfScanningPage(INavigationPageParameters pageParameters = null) : base(pageParameters)

@@ -97,7 +97,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
         /// <summary>
         /// When the result timer fires the message is cleared and the screen returns to idle, or to
-        /// Deinit if the event never initialized.
+        /// Error if the event never initialized.
         /// </summary>
         protected override void TimerService_Elapsed(object sender, EventArgs e)
         {
@@ -208,7 +208,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
         /// <summary>
         /// Stops scanning via the base deinitialize while keeping this screen's own state, and
-        /// shows Deinit.
+        /// shows Error.
         /// </summary>
         protected virtual void HandleUnexpected()
         {
@@ -253,14 +253,14 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
         }
 
         /// <summary>
-        /// With a missing event the state falls back to Published. A closed event stops scanning
+        /// With a missing event the state falls back to Unknown. A closed event stops scanning
         /// and shows the event, entrance and gate opening time.
         /// </summary>
         protected virtual void OnEventInitialized()
         {
             if (EventInitialized)
             {
-                State = AppStateManager.CurrentEvent?.State ?? Common.Enums.EventState.Published;
+                State = AppStateManager.CurrentEvent?.State ?? Common.Enums.EventState.Unknown;
                 if (State == Common.Enums.EventState.Closed)
                 {
                     base.Deinitialize();
@@ -280,7 +280,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
 
             // Failed initialization leaves scanning as HandleUnexpected set it and only resets the
             // displayed state.
-            State = Common.Enums.EventState.Published;
+            State = Common.Enums.EventState.Unknown;
             AdditionalMessage = null;
         }
 

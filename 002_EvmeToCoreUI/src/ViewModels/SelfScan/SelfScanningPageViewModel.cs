@@ -1,9 +1,7 @@
 using Rg.Plugins.Popup.Contracts;
 using Xamarin.Forms;
 using EvmeTo.Common.Enums;
-using EvmeTo.Common.EventArguments;
 using EvmeTo.Common.Extensions;
-using EvmeTo.Common.Helpers;
 using EvmeTo.Common.Interfaces;
 using EvmeTo.Core.General.Enums;
 using EvmeTo.Core.General.EventArguments;
@@ -11,8 +9,6 @@ using EvmeTo.Core.General.Navigation;
 using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.Scanning.Enums;
 using EvmeTo.Core.Scanning.EventArguments;
-using EvmeTo.Core.UI.Popups;
-using EvmeTo.Core.UI.Popups.Models;
 using EvmeTo.Core.PlatformServices.Interfaces;
 using _NavigationService = EvmeTo.Core.UIServices.Interfaces.INavigationService;
 using _BravitorXT = EvmeTo.Core.Scanning.BravitorXT;
@@ -172,7 +168,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             if (!EventInitialized)
                 return;
 
-            if (State == EventState.Initialized)
+            if (State == EventState.Checkin)
             {
                 switch (Mode)
                 {
