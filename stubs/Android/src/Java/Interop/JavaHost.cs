@@ -77,10 +77,21 @@ namespace Java.Interop
             }
         }
 
+        /// <summary>What a handle stands for; a peer is held weakly, as the app's code keeps it alive.</summary>
         internal static object Get(IntPtr handle)
         {
             lock (gate)
-                return objects.TryGetValue(handle, out var value) ? value : null;
+            {
+                if (!objects.TryGetValue(handle, out var value))
+                    return null;
+                if (!(value is WeakReference weak))
+                    return value;
+                if (weak.Target is object peer)
+                    return peer;
+                objects.Remove(handle);
+                fields.Remove(handle);
+                return null;
+            }
         }
 
         internal static bool Contains(IntPtr handle)
@@ -94,17 +105,17 @@ namespace Java.Interop
         {
             lock (gate)
             {
-                if (!objects.TryGetValue(handle, out var held) || !(held is IJavaObject))
-                    objects[handle] = peer;
+                if (!(Get(handle) is IJavaObject))
+                    objects[handle] = new WeakReference(peer);
             }
         }
 
-        /// <summary>Drops a local reference: strings, arrays and ids go, peers and classes stay.</summary>
+        /// <summary>Drops a local reference: strings, arrays and placeholders go, peers and ids stay.</summary>
         internal static void Release(IntPtr handle)
         {
             lock (gate)
             {
-                if (objects.TryGetValue(handle, out var value) && !(value is IJavaObject) && !(value is MemberId))
+                if (objects.TryGetValue(handle, out var value) && !(value is WeakReference) && !(value is MemberId))
                     objects.Remove(handle);
             }
         }
@@ -113,7 +124,7 @@ namespace Java.Interop
         {
             lock (gate)
             {
-                if (objects.TryGetValue(handle, out var held) && held == peer)
+                if (Get(handle) == peer)
                 {
                     objects.Remove(handle);
                     fields.Remove(handle);
