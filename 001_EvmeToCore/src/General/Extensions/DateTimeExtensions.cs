@@ -18,11 +18,13 @@ namespace EvmeTo.Core.General.Extensions
         }
 
         /// <summary>
-        /// The local time of the instant in the time zone with the given Tzdb id.
+        /// The local time of the instant in the time zone with the given Tzdb id; UTC when no id is
+        /// given (an event info without an event has an empty time zone).
         /// </summary>
         public static DateTime FromNodaTimeInstant(this Instant instant, string timeZoneId)
         {
-            return instant.InZone(DateTimeZoneProviders.Tzdb[timeZoneId]).ToDateTimeUnspecified();
+            var zone = string.IsNullOrEmpty(timeZoneId) ? DateTimeZone.Utc : DateTimeZoneProviders.Tzdb[timeZoneId];
+            return instant.InZone(zone).ToDateTimeUnspecified();
         }
 
         public static DateTime FromThriftInstant(this ThriftInstant instant, string timeZoneId)
