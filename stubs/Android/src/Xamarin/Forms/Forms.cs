@@ -1,5 +1,6 @@
 // Stands in for Xamarin.Forms.Forms (Xamarin.Forms.Platform.Android): Init gives Xamarin.Forms its
-// platform services (main-thread queue, timers, named sizes) and the system resources provider.
+// platform services (main-thread queue, timers, named sizes), device information and the system
+// resources provider.
 using Android.Content;
 using Android.OS;
 using Xamarin.Forms.Internals;
@@ -21,6 +22,7 @@ namespace Xamarin.Forms
             if (IsInitialized)
                 return;
             Device.PlatformServices = new AndroidPlatformServices();
+            Device.Info = new AndroidDeviceInfo();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             IsInitialized = true;
