@@ -283,7 +283,7 @@ namespace EvmeTo.Core.UI.ViewModels
         {
             IsBusy = true;
 
-            // Any value other than Main opens the tab page on the History tab.
+            // Every value opens the tab page on the Home tab, where scan history is shown too.
             if (ApplicationManager.NextPageAfterAuth == NextPageAfterAuth.TabPageHome)
             {
                 await NavigationService.TryPushAsRootAsync(new TabPage(new TabPageNavigationParameters
