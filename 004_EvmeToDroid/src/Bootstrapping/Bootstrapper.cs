@@ -4,8 +4,6 @@ using Android.Views;
 using Autofac;
 using Xamarin.Forms;
 using EvmeTo.Core.PlatformServices.Interfaces;
-using EvmeTo.Core.Common.Operations;
-using EvmeTo.Core.Operations;
 using EvmeTo.Core.UI.Bootstrapping;
 using EvmeTo.Droid.PlatformServices;
 using EvmeTo.Droid.UI.CustomRenderers;
@@ -17,12 +15,7 @@ using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.General.Extensions;
 using EvmeTo.Core.Services;
 using Application = Xamarin.Forms.Application;
-using EvmeTo.Core.UI.Pages.Authentication;
-using EvmeTo.Core.UI.Pages.Information;
 using EvmeTo.Common.Interfaces;
-using EvmeTo.Common.Time;
-using EvmeTo.Core.AMS;
-using EvmeTo.Droid.Operations;
 using Java.Util;
 
 namespace EvmeTo.Droid.Bootstrapping

@@ -3,6 +3,9 @@ using AndroidX.AppCompat.Widget;
 using EvmeTo.Core.UI.Effects;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ResolutionGroupName("EvmeTo")]
+[assembly: Xamarin.Forms.ExportEffect(typeof(EvmeTo.Droid.Effects.RadioButtonPlatformEffect), "RadioButtonPlatformEffect")]
+
 namespace EvmeTo.Droid.Effects
 {
     public class RadioButtonPlatformEffect : PlatformEffect

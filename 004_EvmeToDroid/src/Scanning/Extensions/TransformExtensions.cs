@@ -10,7 +10,7 @@ namespace EvmeTo.Droid.Scanning.Extensions
     {
         /// <summary>
         /// Takes the code from the XM70 scan result's DATA_TYPE extra. Any code not listed,
-        /// including 0 or a negative number, maps to UNKNOWN rather than throwing.
+        /// including 0 or a negative number, maps to Unknown rather than throwing.
         /// </summary>
         public static ScannerBarcodeType XM70TypeToBarcodeType(this int barCode)
         {
@@ -43,7 +43,7 @@ namespace EvmeTo.Droid.Scanning.Extensions
                 case 37:
                     return ScannerBarcodeType.CodablockA;
                 default:
-                    return ScannerBarcodeType.UNKNOWN;
+                    return ScannerBarcodeType.Unknown;
             }
         }
 
@@ -81,10 +81,10 @@ namespace EvmeTo.Droid.Scanning.Extensions
                     return ScannerBarcodeType.Interleaved2Of5;
                 case 38:
                     return ScannerBarcodeType.CodablockA;
-                // Unlisted codes fall back to UNKNOWN, so a symbology enabled on the device but
+                // Unlisted codes fall back to Unknown, so a symbology enabled on the device but
                 // missing here still delivers its data, just untyped.
                 default:
-                    return ScannerBarcodeType.UNKNOWN;
+                    return ScannerBarcodeType.Unknown;
             }
         }
     }

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
 using Com.Bravitor.Access.Sdk;
-using Com.Bravitor.Access.Sdk.AccessEventService;
+using static Com.Bravitor.Access.Sdk.AccessEventService;
 using EvmeTo.Common.Interfaces;
 using EvmeTo.Core.General.EventArguments;
 using EvmeTo.Core.Scanning.EventArguments;

@@ -62,7 +62,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
                 ResultType = 0, //result to keyboard simulation
                 TerminatorType = 0, // No terminator
                 BeepState = 0, //Turning off default beep
-                LightModeState = LightMode.Aim,
+                LightModeState = LightMode.AimerOn,
                 TransmitBarcodeIdState = 0, //Turning off transmitting barcode identifier
                 TransmitAimerIdState = 0,
                 Code39State = 1,
@@ -325,17 +325,17 @@ namespace EvmeTo.Droid.Scanning.Scanners
                         ScanManager.ADecodeSetIllumOn(0);
                         break;
 
-                    case LightMode.Aim:
+                    case LightMode.AimerOn:
                         ScanManager.ADecodeSetAimOn(1);
                         ScanManager.ADecodeSetIllumOn(0);
                         break;
 
-                    case LightMode.Illumination:
+                    case LightMode.IlluminatorOn:
                         ScanManager.ADecodeSetAimOn(0);
                         ScanManager.ADecodeSetIllumOn(1);
                         break;
 
-                    case LightMode.Both:
+                    case LightMode.On:
                         ScanManager.ADecodeSetAimOn(1);
                         ScanManager.ADecodeSetIllumOn(1);
                         break;
@@ -379,7 +379,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
             // Tags with no id are ignored so that no empty barcode is reported.
             if (string.IsNullOrEmpty(barcodeData)) return;
 
-            OnBarcodeScanned(barcodeData, Core.Scanning.Enums.ScannerBarcodeType.Nfc);
+            OnBarcodeScanned(barcodeData, Core.Scanning.Enums.ScannerBarcodeType.RFID);
         }
         #endregion
 

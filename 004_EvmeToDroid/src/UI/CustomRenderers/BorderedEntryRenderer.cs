@@ -5,9 +5,12 @@ using Android.Widget;
 using System;
 using EvmeTo.Core.General.Messaging;
 using EvmeTo.Core.UI.Controls;
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AndroidXEntryRenderer = Xamarin.Forms.Platform.Android.EntryRenderer;
+
+[assembly: ExportRenderer(typeof(BorderedEntry), typeof(BorderedEntryRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

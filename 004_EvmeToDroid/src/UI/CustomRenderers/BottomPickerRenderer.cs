@@ -11,6 +11,8 @@ using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
 using AndroidXViewRenderer = Xamarin.Forms.Platform.Android.ViewRenderer;
 
+[assembly: ExportRenderer(typeof(BottomPicker), typeof(BottomPickerRenderer))]
+
 namespace EvmeTo.Droid.UI.CustomRenderers
 {
     /// <summary>
@@ -57,11 +59,11 @@ namespace EvmeTo.Droid.UI.CustomRenderers
                 numberPicker.WrapSelectorWheel = false;
                 numberPicker.DescendantFocusability = DescendantFocusability.BlockDescendants;
                 // Index -1 means nothing is selected; the wheel goes to the first row and Item
-                // defaults to Brasil's text if that key exists.
+                // defaults to the None entry's text if that key exists.
                 if (customPicker.SelectedItemIndex == -1)
                 {
                     numberPicker.Value = 0;
-                    var country = UserCountry.Brasil;
+                    var country = UserCountry.None;
                     if (customPicker.Items.ContainsKey(country))
                         Item = customPicker.Items[country];
                 }

@@ -1,5 +1,8 @@
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(Switch), typeof(CustomSwitchRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

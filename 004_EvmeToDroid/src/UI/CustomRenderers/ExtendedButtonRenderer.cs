@@ -5,10 +5,13 @@ using Android.Graphics.Drawables;
 using Android.Views;
 using AndroidX.AppCompat.Widget;
 using Xamarin.Essentials;
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.FastRenderers;
 using AndroidXButtonRenderer = Xamarin.Forms.Platform.Android.FastRenderers.ButtonRenderer;
+
+[assembly: ExportRenderer(typeof(EvmeTo.Core.UI.Controls.ExtendedButton), typeof(ExtendedButtonRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

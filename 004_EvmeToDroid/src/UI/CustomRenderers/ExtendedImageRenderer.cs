@@ -1,7 +1,10 @@
 using Android.Widget;
 using EvmeTo.Core.UI.Controls;
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(ExtendedImage), typeof(ExtendedImageRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

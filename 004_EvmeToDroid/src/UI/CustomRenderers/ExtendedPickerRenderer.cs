@@ -1,6 +1,9 @@
 using Android.Content;
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(Picker), typeof(ExtendedPickerRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

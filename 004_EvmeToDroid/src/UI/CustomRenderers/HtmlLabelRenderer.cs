@@ -3,8 +3,11 @@ using Android.Text;
 using Android.OS;
 using Android.Widget;
 using EvmeTo.Core.UI.Controls;
+using EvmeTo.Droid.UI.CustomRenderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(HtmlLabel), typeof(HtmlLabelRenderer))]
 
 namespace EvmeTo.Droid.UI.CustomRenderers
 {

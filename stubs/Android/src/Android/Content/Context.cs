@@ -50,6 +50,8 @@ namespace Android.Content
 
         public Resources Resources => Resources.System;
 
+        public AssetManager Assets => AssetManager.Instance;
+
         public ContentResolver ContentResolver { get; } = new ContentResolver();
 
         public object GetSystemService(string name)
