@@ -1,6 +1,6 @@
 // Stands in for Xamarin.Forms.Platform.Android.FormsAppCompatActivity: the activity that hosts the
 // Forms application. LoadApplication makes the application current and starts it; the activity
-// pausing and resuming put it to sleep and resume it.
+// pausing and resuming put it to sleep and resume it; Back goes to the Forms pages first.
 using AndroidX.AppCompat.App;
 
 namespace Xamarin.Forms.Platform.Android
@@ -19,6 +19,19 @@ namespace Xamarin.Forms.Platform.Android
             this.application = application;
             Application.SetCurrentApplication(application);
             application.SendStart();
+        }
+
+        /// <summary>
+        /// The top modal page, or else the main page, gets Back first (a navigation page pops);
+        /// only when no page takes it does the activity handle it.
+        /// </summary>
+        public override void OnBackPressed()
+        {
+            var page = application?.MainPage;
+            if (page != null && page.Navigation.ModalStack.Count > 0)
+                page = page.Navigation.ModalStack[page.Navigation.ModalStack.Count - 1];
+            if (page == null || !page.SendBackButtonPressed())
+                base.OnBackPressed();
         }
 
         protected override void OnPause()
