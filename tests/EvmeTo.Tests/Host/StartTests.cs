@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Xunit;
+
+namespace EvmeTo.Tests.Host
+{
+    // The app runs on the process-wide Android and Forms stand-ins, so nothing runs beside it.
+    [CollectionDefinition(nameof(StartTests), DisableParallelization = true)]
+    [Collection(nameof(StartTests))]
+    public class StartTests
+    {
+        [Fact]
+        public void The_app_starts_on_the_loading_page_and_waits_there_when_no_server_answers()
+        {
+            // A port nothing listens on: no server answers and no call leaves the machine.
+            Environment.SetEnvironmentVariable("EVMETO_SERVER", "http://127.0.0.1:5999/access/");
+            var host = new AndroidHost.Host(TextWriter.Null);
+            host.Start("phone");
+
+            var screens = new List<string>();
+            for (int i = 0; i < 100 && !host.Screen.Text.Contains("Waiting for an internet connection"); i++)
+            {
+                host.Pump(TimeSpan.FromMilliseconds(100));
+                if (host.Screen.Page != null && !screens.Contains(host.Screen.Text))
+                    screens.Add(host.Screen.Text);
+            }
+
+            Assert.StartsWith("=== (LoadingPage) ===", screens[0]);
+            Assert.Equal(new[] { "=== (LoadingPage) ===", "  (busy)", "  Waiting for an internet connection...", "  [1] Try again", "  No internet connection.", "  (busy)" },
+                host.Screen.Text.Split(Environment.NewLine));
+        }
+    }
+}
