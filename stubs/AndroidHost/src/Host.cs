@@ -34,7 +34,9 @@ namespace AndroidHost
     {
         readonly TextWriter _out;
         readonly List<object> _dialogs = new List<object>();
+        readonly HashSet<Element> _watched = new HashSet<Element>();
         List<Page> _shownPages = new List<Page>();
+        bool _showing, _showAgain;
         string _device, _shown;
         Screen _screen;
 
@@ -261,26 +263,55 @@ namespace AndroidHost
 
         /// <summary>
         /// What the screen does as pages come and go: a page leaving the screen disappears, a page
-        /// coming on it is rendered (so its alerts are shown) and appears.
+        /// coming on it is rendered (so its alerts are shown) and appears. It runs as soon as a
+        /// navigation changes the current page, as the platform's renderers do, so a page has
+        /// appeared before the navigation call returns.
         /// </summary>
         void Show()
         {
-            var shown = ShownPages().ToList();
-            foreach (var page in _shownPages.Except(shown))
-                page.SendDisappearing();
-            foreach (var page in shown.Except(_shownPages))
+            if (_showing)
             {
-                page.IsPlatformEnabled = true;
-                page.SendAppearing();
+                _showAgain = true;
+                return;
             }
-            _shownPages = shown;
+            _showing = true;
+            try
+            {
+                do
+                {
+                    _showAgain = false;
+                    var shown = ShownPages().ToList();
+                    foreach (var element in new Element[] { Application.Current }.Concat(shown).Where(e => e != null && _watched.Add(e)))
+                        element.PropertyChanged += (sender, e) =>
+                        {
+                            if (e.PropertyName == nameof(NavigationPage.CurrentPage) || e.PropertyName == nameof(Application.MainPage))
+                                Show();
+                        };
+                    foreach (var page in _shownPages.Except(shown))
+                        page.SendDisappearing();
+                    foreach (var page in shown.Except(_shownPages))
+                    {
+                        page.IsPlatformEnabled = true;
+                        page.SendAppearing();
+                    }
+                    _shownPages = shown;
+                }
+                while (_showAgain);
+            }
+            finally
+            {
+                _showing = false;
+            }
         }
 
-        /// <summary>The pages on screen, bottom first: the navigation stack, modal pages, popups.</summary>
+        /// <summary>
+        /// The pages on screen, bottom first: the navigation stack, modal pages, popups; none once
+        /// the app's activities have finished.
+        /// </summary>
         static IEnumerable<Page> ShownPages()
         {
             var main = Application.Current?.MainPage;
-            if (main == null)
+            if (main == null || ActivityThread.Top == null)
                 yield break;
             foreach (var page in Nested(main))
                 yield return page;
