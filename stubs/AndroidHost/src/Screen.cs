@@ -35,7 +35,7 @@ namespace AndroidHost
                 _text.AppendLine($"=== {title}({page.GetType().Name}) ===");
                 foreach (var item in page.ToolbarItems)
                     Add(item.Text, item);
-                Walk(page, 1);
+                Walk(page);
             }
             if (dialog != null)
                 Targets.Clear();
@@ -45,13 +45,13 @@ namespace AndroidHost
                 if (!string.IsNullOrEmpty(alert.Message))
                     _text.AppendLine("    " + alert.Message);
                 foreach (var button in new[] { alert.Accept, alert.Cancel }.Where(b => b != null))
-                    Add(button, alert, 1);
+                    Add(button, alert);
             }
             else if (dialog is ActionSheetArguments sheet)
             {
                 _text.AppendLine($"--- choose: {sheet.Title}");
                 foreach (var button in sheet.Buttons.Concat(new[] { sheet.Destruction, sheet.Cancel }).Where(b => b != null))
-                    Add(button, sheet, 1);
+                    Add(button, sheet);
             }
             if (toast != null)
                 _text.AppendLine($"--- toast: {toast}");
@@ -97,50 +97,50 @@ namespace AndroidHost
             }
         }
 
-        void Walk(Element element, int depth)
+        void Walk(Element element)
         {
             if (element is VisualElement visual && !visual.IsVisible)
                 return;
             if (element is View tappable && !(element is Button) && tappable.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
             {
-                Add(Flatten(element), element, depth);
+                Add(Flatten(element), element);
                 return;
             }
             switch (element)
             {
                 case Label label:
                     _label = label.FormattedText?.ToString() ?? label.Text;
-                    Line(_label, depth);
+                    Line(_label);
                     return;
                 case Button button:
-                    Add(button.Text ?? Image(button.ImageSource), button, depth);
+                    Add(button.Text ?? Image(button.ImageSource), button);
                     return;
                 case ImageButton imageButton:
-                    Add(Image(imageButton.Source), imageButton, depth);
+                    Add(Image(imageButton.Source), imageButton);
                     return;
                 case InputView input:
                     var placeholder = (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder ?? _label;
                     var text = (input as Entry)?.IsPassword == true ? new string('*', input.Text?.Length ?? 0) : input.Text;
-                    Add($"{placeholder ?? "entry"}: {text}", input, depth, $"<{placeholder ?? "entry"}> {text}");
+                    Add($"{placeholder ?? "entry"}: {text}", input, $"<{placeholder ?? "entry"}> {text}");
                     return;
                 case Switch toggle:
-                    Add(_label ?? "switch", toggle, depth, $"switch {_label}: {(toggle.IsToggled ? "on" : "off")}");
+                    Add(_label ?? "switch", toggle, $"switch {_label}: {(toggle.IsToggled ? "on" : "off")}");
                     return;
                 case CheckBox box:
-                    Add(_label ?? "checkbox", box, depth, $"checkbox {_label}: {(box.IsChecked ? "on" : "off")}");
+                    Add(_label ?? "checkbox", box, $"checkbox {_label}: {(box.IsChecked ? "on" : "off")}");
                     return;
                 case RadioButton radio:
-                    Add(radio.Content?.ToString(), radio, depth, $"({(radio.IsChecked ? "x" : " ")}) {radio.Content}");
+                    Add(radio.Content?.ToString(), radio, $"({(radio.IsChecked ? "x" : " ")}) {radio.Content}");
                     return;
                 case Picker picker:
-                    Add(picker.Title ?? _label ?? "picker", picker, depth, $"picker {picker.Title}: {picker.SelectedItem} {{{string.Join(" | ", picker.Items)}}}");
+                    Add(picker.Title ?? _label ?? "picker", picker, $"picker {picker.Title}: {picker.SelectedItem} {{{string.Join(" | ", picker.Items)}}}");
                     return;
                 case BottomPicker bottom:
-                    Add("picker", bottom, depth, $"picker: {{{string.Join(" | ", bottom.Items.Values)}}}");
+                    Add("picker", bottom, $"picker: {{{string.Join(" | ", bottom.Items.Values)}}}");
                     return;
                 case ActivityIndicator indicator:
                     if (indicator.IsRunning)
-                        Line("(busy)", depth);
+                        Line("(busy)");
                     return;
                 case ListView list:
                     var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
@@ -149,7 +149,7 @@ namespace AndroidHost
                         var cell = cells[i];
                         var row = cell is TextCell textCell ? $"{textCell.Text} {textCell.Detail}".Trim() : cell is ViewCell viewCell ? Flatten(viewCell.View) : cell.BindingContext?.ToString();
                         Targets.Add(new Target { Text = row, Element = list, Index = i, Cell = cell });
-                        Line($"[{Targets.Count}] {row}", depth);
+                        Line($"[{Targets.Count}] {row}");
                     }
                     return;
                 case ItemsView items:
@@ -161,12 +161,12 @@ namespace AndroidHost
                             content.BindingContext = item;
                         var row = content != null ? Flatten(content) : item?.ToString();
                         Targets.Add(new Target { Text = row, Element = items, Item = item });
-                        Line($"[{Targets.Count}] {row}", depth);
+                        Line($"[{Targets.Count}] {row}");
                     }
                     return;
             }
             foreach (var child in ((IElementController)element).LogicalChildren)
-                Walk(child, depth);
+                Walk(child);
         }
 
         /// <summary>The texts shown inside an element, on one line.</summary>
@@ -192,16 +192,16 @@ namespace AndroidHost
 
         static string Image(ImageSource source) => source is FileImageSource file ? $"(image {file.File})" : null;
 
-        void Add(string text, object element, int depth = 1, string shown = null)
+        void Add(string text, object element, string shown = null)
         {
             Targets.Add(new Target { Text = text, Element = element });
-            Line($"[{Targets.Count}] {shown ?? text}", depth);
+            Line($"[{Targets.Count}] {shown ?? text}");
         }
 
-        void Line(string text, int depth)
+        void Line(string text)
         {
             if (!string.IsNullOrWhiteSpace(text))
-                _text.Append(' ', 2 * depth).AppendLine(text.Trim());
+                _text.Append("  ").AppendLine(text.Trim());
         }
     }
 }
