@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using Xunit;
 
 namespace EvmeTo.Tests.Host
@@ -14,9 +13,8 @@ namespace EvmeTo.Tests.Host
         public void The_app_starts_on_the_loading_page_and_waits_there_when_no_server_answers()
         {
             // A port nothing listens on: no server answers and no call leaves the machine.
-            Environment.SetEnvironmentVariable("EVMETO_SERVER", "http://127.0.0.1:5999/access/");
-            var host = new AndroidHost.Host(TextWriter.Null);
-            host.Start("phone");
+            using var app = new App("http://127.0.0.1:5999/access/");
+            var host = app.Host;
 
             var screens = new List<string>();
             for (int i = 0; i < 100 && !host.Screen.Text.Contains("Waiting for an internet connection"); i++)
