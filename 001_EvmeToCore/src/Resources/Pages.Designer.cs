@@ -411,7 +411,7 @@ namespace EvmeTo.Core.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &lt;last&gt; | &lt;method&gt; | &lt;timezone&gt;.
+        ///   Looks up a localized string similar to {0} | {1} tokens.
         /// </summary>
         public static string SyncSettingsPage_TxtLastSync {
             get {
@@ -420,7 +420,7 @@ namespace EvmeTo.Core.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &lt;auto sync&gt;, &lt;mode&gt;, &lt;count&gt;.
+        ///   Looks up a localized string similar to {0}.
         /// </summary>
         public static string SyncSettingsPage_TxtOfflineScans {
             get {
