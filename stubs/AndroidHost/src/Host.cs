@@ -117,6 +117,7 @@ namespace AndroidHost
                     case "type": error = Type(rest); break;
                     case "pick": error = Pick(rest); break;
                     case "back": Back(); break;
+                    case "pull": error = Pull(rest); break;
                     case "wait": settle = TimeSpan.FromSeconds(rest.Length > 0 ? double.Parse(rest) : 5); break;
                     case "hardware": error = Devices.HardwareScan(_device, rest); break;
                     case "camera": error = Camera(rest); break;
@@ -168,6 +169,16 @@ namespace AndroidHost
                         tap.SendTapped(view);
                     break;
             }
+            return null;
+        }
+
+        /// <summary>Pulls a list down (pull-to-refresh).</summary>
+        string Pull(string what)
+        {
+            if (!(Screen.Find(what, t => t.Element is ListView) is Target target))
+                return $"no list named \"{what}\"";
+            ActivityThread.Top?.OnUserInteraction();
+            ((ListView)target.Element).BeginRefresh();
             return null;
         }
 

@@ -12,7 +12,7 @@ namespace AndroidHost
     public static class Program
     {
         public const string Usage =
-            "actions: tap <text|n> | type <entry|n> <text> | pick <picker|n> <item|n> | back | wait [seconds] | quit\n" +
+            "actions: tap <text|n> | type <entry|n> <text> | pick <picker|n> <item|n> | pull <list row|n> | back | wait [seconds] | quit\n" +
             "         hardware scan <code> [symbology] | camera <code> | nfc <hex id> | pedestal <code>";
 
         public static int Main(string[] args)
