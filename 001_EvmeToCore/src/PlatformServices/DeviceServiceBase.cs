@@ -6,10 +6,9 @@ namespace EvmeTo.Core.PlatformServices
     public abstract class DeviceServiceBase : Interfaces.IDeviceService
     {
         /// <summary>
-        /// Currently the same as IsBravitorXT, so any Bravitor brand device with another model returns
-        /// false.
+        /// Any Bravitor brand device: the XT rugged scanners and the GT1 pedestal.
         /// </summary>
-        public bool IsBravitor => IsBravitorXT;
+        public bool IsBravitor => Brand == "Bravitor";
 
         /// <summary>
         /// Brand and model checks are exact and case-sensitive, so "bravitor" or "xt2" will not match.
