@@ -73,6 +73,23 @@ namespace EvmeTo.Tests.Host
             return Screen;
         }
 
+        /// <summary>
+        /// From the login page at start: logs the seeded user in on the new device, picks the venue and
+        /// the entrance, and opens the home tab; returns the screen.
+        /// </summary>
+        public string SignIn(string venue = "Harbour Arena", string entrance = "North Gate")
+        {
+            WaitFor("=== Login");
+            Do("type Username anna.jansen", "type Password Gate#2024", "pick Country Netherlands", "tap Login");
+            WaitFor(venue);
+            Do($"tap {venue}", "tap Apply");
+            WaitFor(entrance);
+            Do($"tap {entrance}", "tap Apply");
+            WaitFor("Logout");
+            Do("tap Home");
+            return WaitFor("Doors open");
+        }
+
         /// <summary>Ends the app as Android does (its activities finish), letting it run its last work.</summary>
         public void Dispose()
         {
