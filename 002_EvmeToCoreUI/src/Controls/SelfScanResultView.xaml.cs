@@ -107,6 +107,7 @@ namespace EvmeTo.Core.UI.Controls
                     view.PreferencesButton.IsVisible = true;
                     view.IsVisible = true;
                     view.BackgroundColor = Color.FromHex("#1f262d");
+                    view.MessageLabel.Text = view.Message;
                     view.Image.Source = ImageSource.FromFile("ic_scan_your_ticket");
                     view.MessageLabel.FontSize = SmallFontSize;
                     await view.FadeTo(1, 250);

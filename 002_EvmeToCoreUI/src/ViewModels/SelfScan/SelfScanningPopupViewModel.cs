@@ -119,9 +119,18 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
             // left to CanExecute.
             if (!_appStateManager.IsOfflineAvailable) return;
 
-            // Validation errors are not caught here, so a rejected PIN is not shown as Error on
-            // this path.
-            var isPinValid = await ValidatePin();
+            // A PIN the stored one refuses is shown as Error, as Done shows a refused PIN.
+            bool isPinValid;
+            try
+            {
+                isPinValid = await ValidatePin();
+            }
+            catch (OfflineLoginFailedException e)
+            {
+                IsCodeValid = false;
+                Error = e.Message;
+                return;
+            }
 
             if (!isPinValid)
             {
