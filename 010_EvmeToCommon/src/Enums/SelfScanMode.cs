@@ -13,7 +13,7 @@ namespace EvmeTo.Common.Enums
         Ocr,
         [Description("RFID")]
         RFID,
-        [Description("Pedestal")]
+        [Description("Bravitor scanner")]
         Bravitor,
         [Description("Camera")]
         CameraMode,
