@@ -291,12 +291,13 @@ namespace EvmeTo.Core.UI.Scanning.Scanners
             }
         }
 
-        private void ScannerOverlay_ManualInputClicked(object sender, EventArgs e)
+        private async void ScannerOverlay_ManualInputClicked(object sender, EventArgs e)
         {
-            // In single mode, manual entry is handed to listeners; in continuous mode the camera
-            // is only paused.
+            // In single mode, the page is popped first (the home page listens only while shown),
+            // then manual entry is handed to listeners; in continuous mode the camera is only paused.
             if (_applicationManager.CameraSessionSettings.ScanMode == CameraScanMode.Single)
             {
+                await ReturnBack();
                 OnSingleModeManualInputClicked();
             }
             else
