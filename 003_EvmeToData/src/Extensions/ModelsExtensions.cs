@@ -6,9 +6,9 @@ namespace EvmeTo.Data.Extensions
     {
         public static string GetUniqueId(this TokenRepresentation tokenRepresentation)
         {
-            // Two representations collide only when both type and value match, e.g. type "Barcode"
-            // with value "123" gives "Barcode|123".
-            return $"{tokenRepresentation.Type}|{tokenRepresentation.Representation}";
+            // The value alone: a scan carries its reader's type (Barcode, NfcTagId), a downloaded
+            // ticket the server's (MOBILE, PAPER), and the server knows a ticket by its code alone.
+            return tokenRepresentation.Representation;
         }
 
         public static string GetUniqueId(this Token token)

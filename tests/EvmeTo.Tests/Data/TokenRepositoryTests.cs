@@ -38,7 +38,7 @@ namespace EvmeTo.Tests.Data
             var found = _tokens.FindTokenByRepresentation(Barcode("113"));
             Assert.Equal(("t1", "113", "Final", "12"), (found.Id, Assert.Single(found.Representations).Representation, found.Event.Name, found.Seat.SeatCode));
             Assert.Equal(new DateTime(2030, 1, 1, 18, 0, 0), found.Event.StartTime);
-            Assert.Null(_tokens.FindTokenByRepresentation(new TokenRepresentation { Type = TokenRepresentationType.NfcTagId, Representation = "222" }));
+            Assert.Equal("t2", _tokens.FindTokenByRepresentation(new TokenRepresentation { Type = TokenRepresentationType.PAPER, Representation = "222" }).Id);
             Assert.Equal(2, _tokens.GetRecordCount());
 
             await _tokens.RemoveAll();
