@@ -148,7 +148,7 @@ namespace EvmeTo.Core.TokenValidators
             var tokenResult = new TokenResult
             {
                 TokenEventType = mode == ScanEntryExitMode.Entry ? TokenEventTypeEnum.Entry : TokenEventTypeEnum.Exit,
-                ScanResult = TokenEventResultEnum.Invalid,
+                ScanResult = TokenEventResultEnum.NOT_FOUND,
                 RejectionType = TokenRejectionTypeEnum.NotRecognized
             };
 

@@ -230,6 +230,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
             switch (tokenEventResult)
             {
                 case Common.Enums.TokenEventResultEnum.SUCCESS:
+                case Common.Enums.TokenEventResultEnum.Warning:
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.SUCCESS;
                 case Common.Enums.TokenEventResultEnum.SUCCESS_LAST_ENTRY:
                     return Evmeto.Services.AccessControl.Tokens.Events.Result.SUCCESS_LAST_ENTRY;
@@ -391,6 +392,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
             switch (tokenRejectionType)
             {
                 case Common.Enums.TokenRejectionTypeEnum.ACCESS_CATEGORY:
+                case Common.Enums.TokenRejectionTypeEnum.ScanRuleNotSatisfied:
                     return TokenRejectionType.ACCESS_CATEGORY;
                 case Common.Enums.TokenRejectionTypeEnum.ACCESS_CATEGORY_GROUP:
                     return TokenRejectionType.ACCESS_CATEGORY_GROUP;
