@@ -43,10 +43,18 @@ namespace EvmeTo.Tests.Host
             app.SignIn();
             var modes = new List<int>();
             JavaHost.Answer("device/sdk/ScanManager.aDecodeImageSetLightMode(I)V", (self, args) => { modes.Add((int)args[0]); return null; });
-            Android.Nfc.NfcAdapter.GetDefaultAdapter(null).IsEnabled = false;
-            app.Do("tap Settings", "tap Scan Settings", "tap 4");
-            Assert.Contains("--- alert: ", app.Screen);
-            app.Do("tap OK");
+            var nfc = Android.Nfc.NfcAdapter.GetDefaultAdapter(null);
+            nfc.IsEnabled = false;
+            try
+            {
+                app.Do("tap Settings", "tap Scan Settings", "tap 4");
+                Assert.Contains("--- alert: ", app.Screen);
+                app.Do("tap OK");
+            }
+            finally
+            {
+                nfc.IsEnabled = true;
+            }
             Assert.Contains("(another app opens: android.settings.NFC_SETTINGS)", app.Output);
             Assert.Contains("Operating System limitations: off", app.Screen);
 
