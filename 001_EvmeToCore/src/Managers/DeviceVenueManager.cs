@@ -77,6 +77,8 @@ namespace EvmeTo.Core.Managers
             }
             catch (DeviceNotFoundException)
             {
+                // The backend no longer knows the stored device, so login creates it again.
+                AppStateManager.CurrentDevice = null;
                 throw new RequireSessionException(NextPageAfterAuth.SetVenue);
             }
 

@@ -315,7 +315,7 @@ namespace EvmeTo.Core.UI.ViewModels
 
             if (!string.IsNullOrWhiteSpace(parameters.ErrorMessage))
             {
-                _isPinValid = false;
+                IsPinValid = false;
                 ErrorMessage = parameters.ErrorMessage;
             }
         }

@@ -121,6 +121,9 @@ namespace EvmeTo.Tests.Host
             Connectivity.ConnectionProfiles = new[] { ConnectionProfile.WiFi };
             Clear(typeof(Battery), null, "BatteryInfoChanged");
             Battery.ChargeLevel = 1.0;
+            Android.Nfc.NfcAdapter.Present = true;
+            Android.Nfc.NfcAdapter.GetDefaultAdapter(null).IsEnabled = true;
+            DeviceDisplay.KeepScreenOn = false;
             if (keepData)
                 return;
             Clear(typeof(Preferences), null, "Values");
