@@ -31,11 +31,20 @@ namespace EvmeTo.Tests.Host
         }
 
         [Fact]
-        public void Venue_settings_change_the_venue_and_the_entrance_and_clear_the_old_venues_offline_store()
+        public void The_tab_page_prompts_for_venue_and_entrance_and_venue_settings_change_them_and_clear_the_old_venues_offline_store()
         {
             using var server = new Server();
             using var app = new App(server.Url);
-            app.SignIn();
+            app.WaitFor("=== Login");
+            app.Do("type Username anna.jansen", "type Password Gate#2024", "pick Country Netherlands", "tap Login");
+            // Leaving the venue and entrance pages unset, the tab page prompts for them.
+            app.WaitFor("=== Set Venue");
+            Assert.Contains("Not Set\n  [8] Set Venue", app.Do("back"));
+            app.Do("tap Set Venue", "tap Harbour Arena", "tap Apply");
+            app.WaitFor("=== Set Entrance");
+            Assert.Contains("Not Set\n  [8] Set Entrance", app.Do("back"));
+            app.Do("tap Set Entrance", "tap North Gate", "tap Apply", "tap Home");
+            app.WaitFor("Harbour Lights Live");
             app.Do("tap Settings", "tap Sync Settings", "tap Enable Offline Sync", "back");
             var tokens = BootstrapperContainer.Container.Resolve<ITokenRepository>();
             for (int i = 0; i < 100 && tokens.GetRecordCount() < 6; i++)
