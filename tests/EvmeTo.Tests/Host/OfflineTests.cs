@@ -74,5 +74,20 @@ namespace EvmeTo.Tests.Host
             app.Do("back", "tap Scan mode", "tap Admit", "tap Home");
             Assert.Contains("Online\n  Accepted", Scan(app, "4006381333931"));
         }
+
+        [Fact]
+        public void The_event_info_and_the_camera_overlay_follow_the_heartbeat_and_force_offline()
+        {
+            using var server = new Server();
+            using var app = new App(server.Url);
+            Assert.Contains("Online", app.SignIn());
+
+            server.Stop();
+            app.WaitFor("Offline (<1 min ago)");
+            Assert.Contains("Offline (", app.Do("tap Scan with camera"));
+
+            app.Do("tap Close", "tap Settings", "tap Sync Settings", "tap Force offline mode", "back", "tap Home");
+            app.WaitFor("Forced Offline (");
+        }
     }
 }
