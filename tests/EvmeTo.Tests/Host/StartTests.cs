@@ -16,7 +16,7 @@ namespace EvmeTo.Tests.Host
             using var app = new App("http://127.0.0.1:5999/access/");
             var host = app.Host;
 
-            var screens = new List<string>();
+            var screens = new List<string> { host.Screen.Text };
             for (int i = 0; i < 100 && !host.Screen.Text.Contains("Waiting for an internet connection"); i++)
             {
                 host.Pump(TimeSpan.FromMilliseconds(100));
