@@ -139,11 +139,12 @@ namespace EvmeTo.Core.Managers
 
             LogMessage("Update Tokens into DB with new success state");
 
-            // Lookup is by the scanned value and type, as the offline validator finds the token.
+            // Lookup is by raw value with an unknown representation type, so it matches regardless
+            // of how the token was encoded.
             TokenRepresentation tokenRepresentation = new TokenRepresentation
             {
                 Representation = tokenScanValidationResult.TokenRepresentationValue,
-                Type = tokenScanValidationResult.TokenRepresentationType
+                Type = TokenRepresentationType.Unknown
             };
             // Query existing token
             Token token = TokenRepository.FindTokenByRepresentation(tokenRepresentation);

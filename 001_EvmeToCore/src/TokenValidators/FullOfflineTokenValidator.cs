@@ -189,7 +189,7 @@ namespace EvmeTo.Core.TokenValidators
                 tokenResult.ScanResult = TokenEventResultEnum.Invalid;
                 tokenResult.RejectionType = TokenRejectionTypeEnum.AlreadyUsed;
             }
-            else if (dbToken.Status == TokenStatusEnum.LicenseOut)
+            else if (dbToken.Status == TokenStatusEnum.LicenseOut || dbToken.Status == TokenStatusEnum.Invalid)
             {
                 tokenResult.ScanResult = TokenEventResultEnum.Invalid;
                 tokenResult.RejectionType = TokenRejectionTypeEnum.Revoked;

@@ -60,7 +60,7 @@ namespace EvmeTo.Core.TokenValidators
                     TokenMetaData = new TokenMetaData
                     {
                         TokenId = apiResponse.Token?.TokenId,
-                        TokenStatus = apiResponse.GetTokenStatus(),
+                        TokenStatus = validationResult.TokenStatus,
                         AdditionalMessage = validationResult.Description,
                         Seat = apiResponse.GetSeat(),
                         PlaceIdentifier = apiResponse.GetPlaceIdentifier(),

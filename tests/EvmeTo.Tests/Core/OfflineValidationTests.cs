@@ -45,15 +45,15 @@ namespace EvmeTo.Tests.Core
         };
 
         /// <summary>
-        /// A fresh ticket 111, one already inside (222), one for level L9 (333), and an entry rule
-        /// that admits level L1 only.
+        /// A fresh ticket 111, one already inside (222), one for level L9 (333), a blocked one (444),
+        /// and an entry rule that admits level L1 only.
         /// </summary>
         private async Task<FullOfflineTokenValidator> Store()
         {
             await _tokens.RemoveAll();
             await _rules.RemoveAll();
             _queue.RemoveAll();
-            await _tokens.BatchInsertOrUpdate(new List<Token> { Token("111", TokenStatusEnum.Clear, "L1"), Token("222", TokenStatusEnum.LicenseIn, "L1"), Token("333", TokenStatusEnum.Clear, "L9") });
+            await _tokens.BatchInsertOrUpdate(new List<Token> { Token("111", TokenStatusEnum.Clear, "L1"), Token("222", TokenStatusEnum.LicenseIn, "L1"), Token("333", TokenStatusEnum.Clear, "L9"), Token("444", TokenStatusEnum.Invalid, "L1") });
             var level = new Criteria { RuleCriterionType = CriterionType.Level, RuleCriteriaOperator = CriteriaOperator.In, Value = new List<string> { "L1" } };
             await _rules.BatchInsertOrUpdate(new List<Rule>
             {
@@ -67,6 +67,7 @@ namespace EvmeTo.Tests.Core
         [InlineData("222", TokenValidity.Invalid, TokenRejectionTypeEnum.NotInWallet, "Rejected")] // already inside
         [InlineData("999", TokenValidity.Invalid, TokenRejectionTypeEnum.NotRecognized, "Rejected")] // unknown code
         [InlineData("333", TokenValidity.Invalid, TokenRejectionTypeEnum.ScanRuleNotSatisfied, "Rejected")]
+        [InlineData("444", TokenValidity.Invalid, TokenRejectionTypeEnum.Revoked, "Rejected")] // blocked (RED from the sync)
         public async Task The_offline_validator_checks_the_store_then_the_rules(string barcode, TokenValidity validity, TokenRejectionTypeEnum? rejection, string title)
         {
             var result = await (await Store()).ExecuteAsync(Scan(barcode));
@@ -123,6 +124,9 @@ namespace EvmeTo.Tests.Core
             // The store knows no 999, but the server admits it.
             var online = await manager.ValidateTokenAsync(Scan("999"));
             Assert.Equal((TokenValidity.Valid, ValidatorType.Online), (online.State, online.ValidatorType));
+            // An online admission moves the stored ticket inside, so offline it is not admitted again.
+            Assert.Equal(ValidatorType.Online, (await manager.ValidateTokenAsync(Scan("111"))).ValidatorType);
+            Assert.Equal(TokenStatusEnum.LicenseIn, _tokens.FindTokenByRepresentation(Token("111", 0, "").Representations[0]).Status);
 
             _queue.SaveTokenScanValidationResult(new TokenScanValidationResult { TokenId = "t111", EventId = "ev1", ValidationUnixTimeMillisecondsInUtc = 1 });
             var offline = await manager.ValidateTokenAsync(Scan("999"));
