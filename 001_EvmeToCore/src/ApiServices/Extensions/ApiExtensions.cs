@@ -68,7 +68,7 @@ namespace EvmeTo.Core.ApiServices.Extensions
         {
             // The event's display timezone is needed to convert the instant; without an event
             // there is no time to show.
-            if (tokenEvent?.EntryEvent?.Event != null)
+            if (tokenEvent?.EntryEvent?.Event != null && tokenEvent.Audit != null)
             {
                 return tokenEvent.Audit.Timestamp.FromThriftInstant(tokenEvent.EntryEvent.Event.DisplayTimezone);
             }
