@@ -61,7 +61,8 @@ namespace EvmeTo.Core.Managers
         public Task LoginOfflineAsync(LoginFormModel model, string deviceId)
         {
             var user = _appStateManager.OfflineUser;
-            if (model.Username == user.Username &&
+            if (user != null &&
+                model.Username == user.Username &&
                 model.Password == user.Password &&
                 model.Country == user.Country.ToEnum<UserCountry>(true) &&
                 deviceId == _appStateManager.CurrentDevice?.Id)
