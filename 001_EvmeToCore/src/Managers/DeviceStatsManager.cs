@@ -145,6 +145,7 @@ namespace EvmeTo.Core.Managers
             if (stateEventArg.State == ApplicationState.Active)
             {
                 // App changes from background to active state and has opportunity to do network request
+                DetachEvents();
                 AttachEvents();
 
                 LogMessage("Check if connection changed in background");
@@ -158,6 +159,7 @@ namespace EvmeTo.Core.Managers
             {
                 // Sates that will not have the opportunity to do network requests
                 DetachEvents();
+                _appStateManager.AppStateChanged += ChangedAppStateMessage_Handler;
             }
         }
 
