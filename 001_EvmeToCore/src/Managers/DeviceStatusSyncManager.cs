@@ -53,7 +53,7 @@ namespace EvmeTo.Core.Managers
             {                
                 // Preferences is only written or removed when the value really changes, so
                 // repeated online updates don't touch storage each time.
-                if (_offlineDateTime != value)
+                if (OfflineDateTime != value)
                 {
                     _offlineDateTime = value;
                     if (value == null)
