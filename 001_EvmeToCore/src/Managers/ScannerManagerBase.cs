@@ -91,6 +91,7 @@ namespace EvmeTo.Core.Managers
         /// </summary>
         protected async void Scanner_BarcodeScanned(object sender, BarcodeScannedEventArgs e)
         {
+            var ownsScanDataLoading = false;
             try
             {
                 // Switch to the manual input scanning which has been opened for
@@ -146,6 +147,7 @@ namespace EvmeTo.Core.Managers
                 // never raise it.
                 OnBeforeScan();
                 scanDataLoading = true;
+                ownsScanDataLoading = true;
 
                 var tokenRepresentationValue = e.TokenRepresentationValue;
                 var tokenRepresentationType = e.TokenRepresentationType;
@@ -199,7 +201,10 @@ namespace EvmeTo.Core.Managers
             }
             finally
             {
-                scanDataLoading = false;
+                if (ownsScanDataLoading)
+                {
+                    scanDataLoading = false;
+                }
 
                 _tokenRepresentationValueScanned = e.TokenRepresentationValue;
                 _startTimeTokenScanning = DateTime.Now;
