@@ -123,16 +123,17 @@ namespace EvmeTo.Core.Managers
 
             if (!_isBusy)
             {
+                _isBusy = true;
                 _cancellationTokenSource = new CancellationTokenSource();
+                var runToken = _cancellationTokenSource.Token;
                 LogMessage($"New CancellationToken:{_cancellationTokenSource.Token.GetHashCode()}");
                 // The device id is read now, so the whole run uses the session bag of the device
                 // current at start.
                 var sessionBagKey = AppStateManager.CurrentDevice?.Id;
-                // The lambda reads _cancellationTokenSource when it runs, not when it is queued,
-                // so a later Start may hand it a newer token.
+                // The token is read when the run is queued, so each run keeps its own token.
                 Task.Factory.StartNew(async () =>
                 {
-                    await MakeSynchronization(sessionBagKey, _cancellationTokenSource.Token);
+                    await MakeSynchronization(sessionBagKey, runToken);
                 }).ConfigureAwait(false);
             }
         }
@@ -161,8 +162,7 @@ namespace EvmeTo.Core.Managers
             try
             {
                 LogMessage($"Synchronization iteration started with CancellationToken:{token.GetHashCode()}");
-                // Set inside the task, so a Start that comes before this line can still launch a
-                // second run.
+                // Start already sets the flag before queuing the run; each nested pass sets it again.
                 _isBusy = true;
                 LogMessage($"Check for Token:{token.GetHashCode()} with state:{token.IsCancellationRequested}");
                 if (token.IsCancellationRequested)
