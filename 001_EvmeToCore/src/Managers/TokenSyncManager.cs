@@ -48,6 +48,10 @@ namespace EvmeTo.Core.Managers
         private volatile CancellationTokenSource _cancellationTokenSource;
         private volatile bool _isBusy = false;
         /// <summary>
+        /// Set when sync is halted from outside a run, so a finishing run does not start the timer again.
+        /// </summary>
+        private volatile bool _syncHalted = false;
+        /// <summary>
         /// Set when local data may have been removed, so the next pass with no new data compacts
         /// the database once.
         /// </summary>
@@ -121,6 +125,7 @@ namespace EvmeTo.Core.Managers
             ApplicationManager.OfflineModeChanged += ApplicationManager_OfflineModeChanged;
             TimerService.Elapsed += TimerService_Elapsed;
             TimerService.Init(TimeSpan.FromSeconds(EnvironmentSettings.TimingSettings.TokenSyncTimeDelayInSeconds), false);
+            _syncHalted = false;
             TimerService.Start();
             // we don't know the DB state so we need to compact it once because of fallback beacuse Replica collection is always recreated on start
             _dbNeedsCompact = true;
@@ -128,6 +133,7 @@ namespace EvmeTo.Core.Managers
 
         protected override void StopProcessing()
         {
+            _syncHalted = true;
             Stop();
 
             if (TimerService != null)
@@ -165,6 +171,7 @@ namespace EvmeTo.Core.Managers
 
             LogMessage("Start called for event: " + selectedEvent.Id);
 
+            _syncHalted = false;
             Stop();
             // Does nothing while a run is marked busy; the Stop above has already cancelled that
             // run.
@@ -253,6 +260,7 @@ namespace EvmeTo.Core.Managers
             }
             else
             {
+                _syncHalted = true;
                 Stop();
             }
         }
@@ -320,11 +328,10 @@ namespace EvmeTo.Core.Managers
                     RulesVersion = receivedRulesVersion,
                 });
 
-                // Stops when tokens did not move, or when rules are at a known non-zero version
-                // that did not change, even if the other still has data; a rules version of 0
-                // never ends the loop through the rules clause.
+                // Stops when tokens did not move and rules did not change; a rules version of 0
+                // does not keep the loop going once tokens are done.
                 if(receivedOffset == offset.TokensOffset && !receivedTokens.Any()
-                    ||(receivedRulesVersion != 0 && receivedRulesVersion == offset.RulesVersion && !receivedRules.Any()))
+                    && (receivedRulesVersion == 0 || (receivedRulesVersion == offset.RulesVersion && !receivedRules.Any())))
                 {
                     LogMessage("No new data");
 
@@ -356,7 +363,10 @@ namespace EvmeTo.Core.Managers
                 // Every level of the recursion runs this finally, so the timer is started once per
                 // pass.
                 _isBusy = false;
-                TimerService.Start();
+                if (!_syncHalted)
+                {
+                    TimerService.Start();
+                }
 
                 LogMessage($"MakeSynchronization finished for {selectedEvent.Id} and token:{token.GetHashCode()}");
             }

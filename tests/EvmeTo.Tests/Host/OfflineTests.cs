@@ -16,11 +16,11 @@ namespace EvmeTo.Tests.Host
             return app;
         }
 
-        static void Until(App app, Server server, string logged, double seconds)
+        static void Until(App app, Server server, string logged, double seconds, int times = 1)
         {
-            for (int i = 0; i < seconds * 10 && !server.Log.Contains(logged); i++)
+            for (int i = 0; i < seconds * 10 && server.Log.Split(logged).Length <= times; i++)
                 app.Do("wait 0.1");
-            Assert.Contains(logged, server.Log);
+            Assert.True(server.Log.Split(logged).Length > times, server.Log);
         }
 
         static string Scan(App app, string code) => app.Do("tap Enter code", $"type 1 {code}", "tap Ok");
@@ -31,6 +31,8 @@ namespace EvmeTo.Tests.Host
             using var server = new Server();
             using var app = WithOfflineSync(server);
             Assert.Contains("from 0: 4 token(s); rules v0 -> v3: 2 rule(s)", server.Log);
+            // The run goes on until a page brings nothing new, without waiting for the timer.
+            Until(app, server, "from 6: 0 token(s); rules v3 -> v3: 0 rule(s)", 2);
 
             app.Do("pull 1");
             var page = app.WaitFor("| 6 tokens");
@@ -38,7 +40,7 @@ namespace EvmeTo.Tests.Host
             Assert.Contains("Offline Scans 0", page);
 
             app.Do("tap Enable Offline Sync", "tap Enable Offline Sync");
-            Until(app, server, "from 6: 0 token(s); rules v3 -> v3: 0 rule(s)", 10);
+            Until(app, server, "from 6: 0 token(s); rules v3 -> v3: 0 rule(s)", 10, 2);
         }
 
         [Fact]
