@@ -21,6 +21,8 @@ namespace EvmeTo.Core.UI.Behaviors
         private void OnEntryTextChanged(object sender, TextChangedEventArgs e)
         {
             var entryBox = (Entry)sender;
+            if (entryBox.Text == null)
+                return;
 
             // Only the last character is tested, on the assumption that each edit appends one
             // character. A pasted "1a2" passes, because it ends in a digit. An empty string is
