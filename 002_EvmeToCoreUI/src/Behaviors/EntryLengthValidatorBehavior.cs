@@ -22,7 +22,7 @@ namespace EvmeTo.Core.UI.Behaviors
         {
             var entryBox = sender as Entry;
 
-            if (entryBox == null)
+            if (entryBox == null || entryBox.Text == null)
             {
                 return;
             }
