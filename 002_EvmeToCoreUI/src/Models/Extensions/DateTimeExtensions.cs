@@ -24,8 +24,8 @@ namespace EvmeTo.Core.UI.Models.Extensions
             var hoursTime = string.Empty;
             if (time.TotalHours >= 2)
             {
-                // TotalHours is fractional, so 2h30m passes 2.5 to the format.
-                hoursTime = string.Format(Pages.Time_LblMoreThanHour, time.TotalHours, CultureInfo.InvariantCulture);
+                // TotalHours is fractional, so only its whole part is passed to the format.
+                hoursTime = string.Format(Pages.Time_LblMoreThanHour, (int)time.TotalHours, CultureInfo.InvariantCulture);
             }
             else if (time.TotalHours >= 1)
             {
