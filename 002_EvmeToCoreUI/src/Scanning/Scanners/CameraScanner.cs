@@ -90,12 +90,15 @@ namespace EvmeTo.Core.UI.Scanning.Scanners
         {
             // Init runs first because it replaces the page and overlay used below.
             Init(selfScanningMode);
+            if (!MediaPicker.IsCaptureSupported)
+            {
+                return;
+            }
             if (ScannerOverlay?.ViewModel != null)
             {
                 ScannerOverlay.ViewModel.CleanScanResult();
                 ScannerOverlay.ViewModel.SelfScanningMode = selfScanningMode;
             }
-            // ScannerPage stays null if capture is unsupported, since Init returns early.
             NavigationPage.SetHasNavigationBar(ScannerPage, !selfScanningMode);
 
             // The page is pushed only after camera permission is granted; otherwise an error is
