@@ -44,6 +44,7 @@ namespace EvmeTo.Core.UI.ViewModels
 
         private EventInfoViewerViewModel _eventInfoBlock;
         private bool _eventInfoBlockInitialized;
+        private bool _baseScanningInitialized;
 
         private bool _showCameraBtn;
 
@@ -127,10 +128,11 @@ namespace EvmeTo.Core.UI.ViewModels
                 LogMessage($"{nameof(Initialize)} - EventState: {EventState}");
 
                 // Scanning wiring from the base class is attached only while the event is in
-                // check-in; Deinitialize tears it down under the same condition.
+                // check-in; Deinitialize tears it down whenever it was set up.
                 if (EventState == EventState.Checkin)
                 {
                     base.Initialize();
+                    _baseScanningInitialized = true;
                 }
 
                 ScannerManager.SetRuggedTriggerMode(TriggerMode.Continuous);
@@ -158,14 +160,15 @@ namespace EvmeTo.Core.UI.ViewModels
         }
 
         /// <summary>
-        /// Must mirror Initialize: base teardown runs only for check-in, matching the condition
-        /// under which it was set up.
+        /// Must mirror Initialize: base teardown runs whenever the base setup ran, even if the
+        /// event state has since changed.
         /// </summary>
         public override void Deinitialize()
         {
-            if (EventState == EventState.Checkin)
+            if (_baseScanningInitialized)
             {
                 base.Deinitialize();
+                _baseScanningInitialized = false;
             }
 
             if (Device.RuntimePlatform == Device.iOS)
