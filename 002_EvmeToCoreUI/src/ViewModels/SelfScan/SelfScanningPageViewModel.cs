@@ -107,6 +107,7 @@ namespace EvmeTo.Core.UI.ViewModels.SelfScan
                 return;
             }
 
+            IsCodeValid = true;
             ScannerManager.ApplyManually(new BarcodeScannedEventArgs(ManualInputCode, ScannerBarcodeType.Manual));
             // Cleared after submit so the next visitor starts with an empty field.
             ManualInputCode = string.Empty;
