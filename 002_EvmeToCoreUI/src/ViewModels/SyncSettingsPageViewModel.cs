@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.Resources;
@@ -187,6 +188,10 @@ namespace EvmeTo.Core.UI.ViewModels
                 _tokenEventsSyncManager.Init();
                 await Task.Delay(1000);
                 await FillData();
+            }
+            catch (Exception ex)
+            {
+                await ProcessGenericExceptionAsync(ex);
             }
             finally
             {
