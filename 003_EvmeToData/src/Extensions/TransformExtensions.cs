@@ -20,8 +20,8 @@ namespace EvmeTo.Data.Extensions
                 Id = dbToken.Id,
                 AdditionalMessage = dbToken.AdditionalMessage,
                 Status = dbToken.Status.ToEnum<TokenStatusEnum>(),
-                Event = ToEvent(dbToken.Event),
-                Seat = ToTokenSeat(dbToken.Seat),
+                Event = dbToken.Event == null ? null : ToEvent(dbToken.Event),
+                Seat = dbToken.Seat == null ? null : ToTokenSeat(dbToken.Seat),
                 TokenSourceId = dbToken.TokenSourceId,
                 Representations = dbToken.Representations.Select(x => ToTokenRepresentation(x)).ToList()
             };
@@ -126,8 +126,8 @@ namespace EvmeTo.Data.Extensions
                 Id = token.Id,
                 AdditionalMessage = token.AdditionalMessage,
                 Status = token.Status.ToString(),
-                Event = ToDbEvent(token.Event),
-                Seat = ToDbTokenSeat(token.Seat),
+                Event = token.Event == null ? null : ToDbEvent(token.Event),
+                Seat = token.Seat == null ? null : ToDbTokenSeat(token.Seat),
                 TokenSourceId = token.TokenSourceId
             };
 

@@ -41,6 +41,12 @@ namespace EvmeTo.Tests.Data
             Assert.Equal("t2", _tokens.FindTokenByRepresentation(new TokenRepresentation { Type = TokenRepresentationType.PAPER, Representation = "222" }).Id);
             Assert.Equal(2, _tokens.GetRecordCount());
 
+            // A ticket without seat details or event is stored and found like any other.
+            var bare = Token("t3", "333");
+            (bare.Seat, bare.Event) = (null, null);
+            await _tokens.BatchInsertOrUpdate(new List<Token> { bare });
+            Assert.Equal("t3", _tokens.FindTokenByRepresentation(Barcode("333")).Id);
+
             await _tokens.RemoveAll();
             Assert.Equal((0, null), (_tokens.GetRecordCount(), _tokens.GetEventById("ev1")));
         }
