@@ -87,6 +87,7 @@ namespace EvmeTo.Droid.PlatformServices
 		private void StopGsmSignalStrengthHandler()
 		{
 			_handleGsmStrengthSignal = false;
+			_telephonyManager?.Listen(_strengthListener, PhoneStateListenerFlags.None);
 		}
 
 		void OnStrengthChanged(int strength)
