@@ -67,6 +67,12 @@ namespace EvmeTo.Droid.UI.CustomRenderers
                     if (customPicker.Items.ContainsKey(country))
                         Item = customPicker.Items[country];
                 }
+                else
+                {
+                    var selected = (UserCountry)numberPicker.Value + 1;
+                    if (customPicker.Items.ContainsKey(selected))
+                        Item = customPicker.Items[selected];
+                }
             }
 
             numberPicker.ValueChanged -= OnValueChange;
