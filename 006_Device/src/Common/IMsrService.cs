@@ -7,7 +7,7 @@ namespace Device.Common
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']"
 	[Register ("device/common/IMsrService", "", "Device.Common.IMsrServiceInvoker")]
-	public partial interface IMsrService : global::Java.Lang.IInterface {
+	public partial interface IMsrService : global::Android.OS.IInterface {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='device.common']/interface[@name='IMsrService']/method[@name='msr_Close' and count(parameter)=0]"
 		[Register ("msr_Close", "()I", "GetMsr_CloseHandler:Device.Common.IMsrServiceInvoker, EvmeTo.Droid.XT2ScannerBinding")]
