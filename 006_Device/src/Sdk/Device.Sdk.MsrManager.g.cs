@@ -61,9 +61,9 @@ namespace Device.Sdk
 
 		public virtual unsafe global::Device.Sdk.MsrManager.CardInsertState CardInserted {
 			// Metadata.xml XPath method reference: path="/api/package[@name='device.sdk']/class[@name='MsrManager']/method[@name='getCardInserted' and count(parameter)=0]"
-			[Register ("GetCardInserted", "()Ldevice/sdk/MsrManager$CardInsertState;", "GetGetCardInsertedHandler")]
+			[Register ("getCardInserted", "()Ldevice/sdk/MsrManager$CardInsertState;", "GetGetCardInsertedHandler")]
 			get {
-				const string __id = "GetCardInserted.()Ldevice/sdk/MsrManager$CardInsertState;";
+				const string __id = "getCardInserted.()Ldevice/sdk/MsrManager$CardInsertState;";
 		
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			return global::Java.Lang.Object.GetObject<global::Device.Sdk.MsrManager.CardInsertState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
