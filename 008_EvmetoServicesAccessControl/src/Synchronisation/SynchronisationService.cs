@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Protocol.Entities;
 using Thrift.Protocol.Utilities;
@@ -347,20 +348,19 @@ namespace Evmeto.Services.AccessControl.Synchronisation
             {
                 return true;
             }
-            // The maps are compared with object.Equals, which for Dictionary means reference
-            // identity. Two pairs holding separate maps with identical entries are therefore not
-            // equal.
+            // The maps are compared entry by entry, in order, so two pairs holding separate maps
+            // with the same entries are equal.
             return (__isset.type == other.__isset.type) && (!__isset.type || object.Equals(Type, other.Type))
-                && (__isset.modification == other.__isset.modification) && (!__isset.modification || object.Equals(Modification, other.Modification))
-                && (__isset.synchronisation == other.__isset.synchronisation) && (!__isset.synchronisation || object.Equals(Synchronisation, other.Synchronisation))
+                && (__isset.modification == other.__isset.modification) && (!__isset.modification || TCollections.Equals(Modification, other.Modification))
+                && (__isset.synchronisation == other.__isset.synchronisation) && (!__isset.synchronisation || TCollections.Equals(Synchronisation, other.Synchronisation))
                 && (__isset.isDirectory == other.__isset.isDirectory) && (!__isset.isDirectory || object.Equals(IsDirectory, other.IsDirectory))
-                && (__isset.directory_modification == other.__isset.directory_modification) && (!__isset.directory_modification || object.Equals(Directory_modification, other.Directory_modification))
-                && (__isset.directory_synchronisation == other.__isset.directory_synchronisation) && (!__isset.directory_synchronisation || object.Equals(Directory_synchronisation, other.Directory_synchronisation));
+                && (__isset.directory_modification == other.__isset.directory_modification) && (!__isset.directory_modification || TCollections.Equals(Directory_modification, other.Directory_modification))
+                && (__isset.directory_synchronisation == other.__isset.directory_synchronisation) && (!__isset.directory_synchronisation || TCollections.Equals(Directory_synchronisation, other.Directory_synchronisation));
         }
 
         /// <summary>
         /// The hash follows the same field order and constants as the other messages. The maps
-        /// contribute their reference hash, which stays consistent with the reference comparison in
+        /// contribute a hash of their entries, which stays consistent with the entry comparison in
         /// Equals.
         /// </summary>
         public override int GetHashCode()
@@ -374,13 +374,11 @@ namespace Evmeto.Services.AccessControl.Synchronisation
                 }
                 if (__isset.modification)
                 {
-                    // This throws if modification was flagged as set while holding null. The same
-                    // applies to each map below.
-                    hashcode = (hashcode * 397) + Modification.GetHashCode();
+                    hashcode = (hashcode * 397) + TCollections.GetHashCode(Modification);
                 }
                 if (__isset.synchronisation)
                 {
-                    hashcode = (hashcode * 397) + Synchronisation.GetHashCode();
+                    hashcode = (hashcode * 397) + TCollections.GetHashCode(Synchronisation);
                 }
                 if (__isset.isDirectory)
                 {
@@ -388,11 +386,11 @@ namespace Evmeto.Services.AccessControl.Synchronisation
                 }
                 if (__isset.directory_modification)
                 {
-                    hashcode = (hashcode * 397) + Directory_modification.GetHashCode();
+                    hashcode = (hashcode * 397) + TCollections.GetHashCode(Directory_modification);
                 }
                 if (__isset.directory_synchronisation)
                 {
-                    hashcode = (hashcode * 397) + Directory_synchronisation.GetHashCode();
+                    hashcode = (hashcode * 397) + TCollections.GetHashCode(Directory_synchronisation);
                 }
             }
             return hashcode;
