@@ -443,21 +443,21 @@ namespace Evmeto.Services.AccessControl.Tokens.Events
       int hashcode = 157;
       unchecked {
         if(__isset.historyID)
-          hashcode = (hashcode * 397) + HistoryID.GetHashCode();
+          hashcode = (hashcode * 397) + (HistoryID?.GetHashCode() ?? 0);
         if(__isset.audit)
-          hashcode = (hashcode * 397) + Audit.GetHashCode();
+          hashcode = (hashcode * 397) + (Audit?.GetHashCode() ?? 0);
         if(__isset.type)
           hashcode = (hashcode * 397) + Type.GetHashCode();
         if(__isset.token)
-          hashcode = (hashcode * 397) + Token.GetHashCode();
+          hashcode = (hashcode * 397) + (Token?.GetHashCode() ?? 0);
         if(__isset.entryEvent)
-          hashcode = (hashcode * 397) + EntryEvent.GetHashCode();
+          hashcode = (hashcode * 397) + (EntryEvent?.GetHashCode() ?? 0);
         if(__isset.tokenEventResult)
-          hashcode = (hashcode * 397) + TokenEventResult.GetHashCode();
+          hashcode = (hashcode * 397) + (TokenEventResult?.GetHashCode() ?? 0);
         if(__isset.offline)
           hashcode = (hashcode * 397) + Offline.GetHashCode();
         if(__isset.uploadTime)
-          hashcode = (hashcode * 397) + UploadTime.GetHashCode();
+          hashcode = (hashcode * 397) + (UploadTime?.GetHashCode() ?? 0);
       }
       return hashcode;
     }
