@@ -70,6 +70,7 @@ namespace EvmeTo.TokenValidation
             // replaces the token source and the results bag for this run.
             PrepareProcessorState();
             var cancellationToken = _cancellationTokenSource.Token;
+            var validatorsResults = _validatorsResults;
 
             try
             {
@@ -94,7 +95,7 @@ namespace EvmeTo.TokenValidation
 
             // Only validators that finished before cancellation appear here; any empty outcome,
             // whether from a timeout or from every worker being skipped, becomes the fallback.
-            result = _validatorsResults.Any() ? _validatorsResults.ToArray() : result;
+            result = validatorsResults.Any() ? validatorsResults.ToArray() : result;
             LogMessage("Validation completed, results are ready.");
 
             return result;
@@ -136,10 +137,16 @@ namespace EvmeTo.TokenValidation
             try
             {
                 // Each validator starts only after the previous one ends; once the token is
-                // cancelled, the remaining workers are not run.
+                // cancelled, the wait stops and the remaining workers are not run.
                 foreach (var worker in _workers)
                 {
-                    await Task.Run(worker, token);
+                    var task = Task.Run(worker, token);
+                    if (await Task.WhenAny(task, Task.Delay(Timeout.Infinite, token)) != task)
+                    {
+                        throw new OperationCanceledException(token);
+                    }
+
+                    await task;
                 }
             }
             catch (Exception ex)
@@ -172,9 +179,15 @@ namespace EvmeTo.TokenValidation
 
             try
             {
-                // Waits for every started task; a cancellation or failure shows up here as a
-                // single exception, which is logged rather than thrown.
-                await Task.WhenAll(tasks);
+                // Waits for every started task or until the token is cancelled; a cancellation or
+                // failure shows up here as a single exception, which is logged rather than thrown.
+                var allTasks = Task.WhenAll(tasks);
+                if (await Task.WhenAny(allTasks, Task.Delay(Timeout.Infinite, token)) != allTasks)
+                {
+                    throw new OperationCanceledException(token);
+                }
+
+                await allTasks;
             }
             catch (Exception ex)
             {

@@ -76,6 +76,18 @@ namespace EvmeTo.Tests.TokenValidation
             AssertFallback(await Run(ValidationRunningMode.Sequential, 500, WaitingPair()));
         }
 
+        [Theory]
+        [InlineData(ValidationRunningMode.Parallel)]
+        [InlineData(ValidationRunningMode.Sequential)]
+        public async Task ValidatorThatNeverAnswers_GivesTheFallbackAtTheTimeout(ValidationRunningMode mode)
+        {
+            var silent = new Validator(ValidatorType.Online, () => new TaskCompletionSource<TokenValidationResult>().Task);
+
+            var run = Run(mode, 500, silent);
+            Assert.Same(run, await Task.WhenAny(run, Task.Delay(5000)));
+            AssertFallback(await run);
+        }
+
         [Fact]
         public async Task TimeoutBelowTheMinimum_IsRaisedToIt()
         {
