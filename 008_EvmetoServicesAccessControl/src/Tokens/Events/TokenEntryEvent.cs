@@ -325,15 +325,15 @@ namespace Evmeto.Services.AccessControl.Tokens.Events
       int hashcode = 157;
       unchecked {
         if(__isset.tokenRepresentation)
-          hashcode = (hashcode * 397) + TokenRepresentation.GetHashCode();
+          hashcode = (hashcode * 397) + (TokenRepresentation?.GetHashCode() ?? 0);
         if(__isset.device)
-          hashcode = (hashcode * 397) + Device.GetHashCode();
+          hashcode = (hashcode * 397) + (Device?.GetHashCode() ?? 0);
         if(__isset.entrance)
-          hashcode = (hashcode * 397) + Entrance.GetHashCode();
+          hashcode = (hashcode * 397) + (Entrance?.GetHashCode() ?? 0);
         if(__isset.entranceType)
           hashcode = (hashcode * 397) + EntranceType.GetHashCode();
         if(__isset.@event)
-          hashcode = (hashcode * 397) + Event.GetHashCode();
+          hashcode = (hashcode * 397) + (Event?.GetHashCode() ?? 0);
       }
       return hashcode;
     }
