@@ -194,14 +194,15 @@ namespace EvmeTo.Core.Managers
             }
 
             _cancellationTokenSource = new CancellationTokenSource();
+            var runToken = _cancellationTokenSource.Token;
 
             // Passing the token to Task.Run skips the delegate when cancellation came before it
-            // was scheduled.
+            // was scheduled; the run keeps the token it was queued with.
             Task.Run(async () =>
             {
-                await MakeSynchronization(selectedEvent, _cancellationTokenSource.Token);
+                await MakeSynchronization(selectedEvent, runToken);
 
-            }, _cancellationTokenSource.Token);
+            }, runToken);
         }
 
         private async void TimerService_Elapsed(object sender, EventArgs e)
