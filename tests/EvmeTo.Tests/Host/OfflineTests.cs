@@ -2,7 +2,7 @@ using Xunit;
 
 namespace EvmeTo.Tests.Host
 {
-    /// <summary>Issue 12: offline mode: sync settings, token download, offline validation, upload.</summary>
+    /// <summary>Offline mode: sync settings, token download, offline validation, upload.</summary>
     [Collection(nameof(StartTests))]
     public class OfflineTests
     {

@@ -9,7 +9,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace EvmeTo.Tests.Host
 {
-    /// <summary>Issue 11: a ticket scanned by each scanner, in each scan mode.</summary>
+    /// <summary>A ticket scanned by each scanner, in each scan mode.</summary>
     [Collection(nameof(StartTests))]
     public class ScanTests
     {

@@ -12,7 +12,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace EvmeTo.Tests.Host
 {
-    /// <summary>Issue 13: scan settings, about device, log upload.</summary>
+    /// <summary>Scan settings, about device, log upload.</summary>
     [Collection(nameof(StartTests))]
     public class SettingsPagesTests
     {
