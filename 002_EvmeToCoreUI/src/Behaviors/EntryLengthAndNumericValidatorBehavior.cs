@@ -37,9 +37,7 @@ namespace EvmeTo.Core.UI.Behaviors
                 // Assigning Text raises TextChanged again, so the trimmed value is checked in
                 // turn. With MaxLength 4, pasting "123456" is trimmed one character per event
                 // until it reaches "1234".
-                var lastChar = entryBox.Text;
-                lastChar = lastChar.Remove(lastChar.Length - 1);
-                entryBox.Text = lastChar;
+                entryBox.Text = entryBox.Text.Remove(entryBox.Text.Length - 1);
             }
         }
     }

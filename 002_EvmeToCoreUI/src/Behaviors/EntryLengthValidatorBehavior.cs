@@ -31,9 +31,7 @@ namespace EvmeTo.Core.UI.Behaviors
             // MaxLength. With MaxLength 0, any typed character is removed again.
             if (entryBox.Text.Length > MaxLength)
             {
-                var lastChar = entryBox.Text;
-                lastChar = lastChar.Remove(lastChar.Length - 1);
-                entryBox.Text = lastChar;
+                entryBox.Text = entryBox.Text.Remove(entryBox.Text.Length - 1);
             }
         }
     }
