@@ -181,8 +181,8 @@ namespace EvmeTo.Core.TokenValidators
             }
             else if (dbToken.Status == TokenStatusEnum.Used && mode == ScanEntryExitMode.Entry)
             {
-                tokenResult.ScanResult = TokenEventResultEnum.SUCCESS;
-                tokenResult.TokenStatus = TokenStatusEnum.LicenseIn;
+                tokenResult.ScanResult = TokenEventResultEnum.Invalid;
+                tokenResult.RejectionType = TokenRejectionTypeEnum.AlreadyUsed;
             }
             else if(dbToken.Status == TokenStatusEnum.Used && mode == ScanEntryExitMode.Exit)
             {

@@ -46,14 +46,14 @@ namespace EvmeTo.Tests.Core
 
         /// <summary>
         /// A fresh ticket 111, one already inside (222), one for level L9 (333), a blocked one (444),
-        /// and an entry rule that admits level L1 only.
+        /// one already used (555) and an entry rule that admits level L1 only.
         /// </summary>
         private async Task<FullOfflineTokenValidator> Store()
         {
             await _tokens.RemoveAll();
             await _rules.RemoveAll();
             _queue.RemoveAll();
-            await _tokens.BatchInsertOrUpdate(new List<Token> { Token("111", TokenStatusEnum.Clear, "L1"), Token("222", TokenStatusEnum.LicenseIn, "L1"), Token("333", TokenStatusEnum.Clear, "L9"), Token("444", TokenStatusEnum.Invalid, "L1") });
+            await _tokens.BatchInsertOrUpdate(new List<Token> { Token("111", TokenStatusEnum.Clear, "L1"), Token("222", TokenStatusEnum.LicenseIn, "L1"), Token("333", TokenStatusEnum.Clear, "L9"), Token("444", TokenStatusEnum.Invalid, "L1"), Token("555", TokenStatusEnum.Used, "L1") });
             var level = new Criteria { RuleCriterionType = CriterionType.Level, RuleCriteriaOperator = CriteriaOperator.In, Value = new List<string> { "L1" } };
             await _rules.BatchInsertOrUpdate(new List<Rule>
             {
@@ -68,6 +68,7 @@ namespace EvmeTo.Tests.Core
         [InlineData("999", TokenValidity.Invalid, TokenRejectionTypeEnum.NotRecognized, "Rejected")] // unknown code
         [InlineData("333", TokenValidity.Invalid, TokenRejectionTypeEnum.ScanRuleNotSatisfied, "Rejected")]
         [InlineData("444", TokenValidity.Invalid, TokenRejectionTypeEnum.Revoked, "Rejected")] // blocked (RED from the sync)
+        [InlineData("555", TokenValidity.Invalid, TokenRejectionTypeEnum.AlreadyUsed, "Rejected")]
         public async Task The_offline_validator_checks_the_store_then_the_rules(string barcode, TokenValidity validity, TokenRejectionTypeEnum? rejection, string title)
         {
             var result = await (await Store()).ExecuteAsync(Scan(barcode));
