@@ -40,14 +40,15 @@ namespace EvmeTo.Core.UI.Behaviors
         protected override void OnAttachedTo(Entry entry)
         {
             _entry = entry;
-            // Setting true before DefaultColor is captured leaves the border untouched, since
-            // _isValid starts false and the setter only recolours.
-            IsValid = true;
 
+            // DefaultColor is captured first, so setting IsValid true recolours the border with
+            // its own colour.
             if (entry is BorderedEntry borderedEntry)
             {
                 DefaultColor = borderedEntry.BorderColor;
             }
+
+            IsValid = true;
 
             base.OnAttachedTo(entry);
         }

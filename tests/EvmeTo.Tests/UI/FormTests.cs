@@ -6,9 +6,12 @@ using EvmeTo.Core.ApiServices.Interfaces;
 using EvmeTo.Core.Bootstrapping;
 using EvmeTo.Core.Managers.Interfaces;
 using EvmeTo.Core.Resources;
+using EvmeTo.Core.UI.Behaviors;
+using EvmeTo.Core.UI.Controls;
 using EvmeTo.Core.UI.ViewModels;
 using EvmeTo.Core.UIServices.Interfaces;
 using EvmeTo.Tests.Core;
+using Xamarin.Forms;
 using Xunit;
 
 namespace EvmeTo.Tests.UI
@@ -55,6 +58,20 @@ namespace EvmeTo.Tests.UI
             Assert.False(_authCalled);
             Assert.False(vm.IsPinValid);
             Assert.Equal(ErrorMessages.VenuePin_NotValid, vm.ErrorMessage);
+        }
+
+        [Fact]
+        public void The_empty_validator_keeps_the_border_colour_and_restores_it_when_the_field_is_valid_again()
+        {
+            var entry = new BorderedEntry { BorderColor = Color.Blue };
+            var validator = new EmptyValidatorBehavior();
+            entry.Behaviors.Add(validator);
+            Assert.Equal(Color.Blue, entry.BorderColor);
+
+            validator.IsValid = false;
+            Assert.Equal(Color.Red, entry.BorderColor);
+            validator.IsValid = true;
+            Assert.Equal(Color.Blue, entry.BorderColor);
         }
     }
 }
