@@ -499,9 +499,10 @@ namespace EvmeTo.Core.UI.ViewModels
             }
 
             // Clearing these fields makes the next Initialize fetch the event again and re-attach
-            // scanner events.
+            // scanner events, which Deinitialize detaches first so that each scan is handled once.
             _eventInfoBlock = null;
             _eventInfoBlockInitialized = false;
+            Deinitialize();
             _scannerManagerEventsInitialized = false;
             Initialize();
         }

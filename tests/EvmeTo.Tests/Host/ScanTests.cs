@@ -1,7 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Autofac;
+using EvmeTo.Core.Bootstrapping;
 using EvmeTo.Core.General.Messaging;
+using EvmeTo.Core.Scanning.Interfaces;
 using Java.Interop;
 using Xamarin.Forms;
 using Xunit;
@@ -69,6 +72,15 @@ namespace EvmeTo.Tests.Host
 
             Assert.Equal(1, activity);
             Assert.DoesNotContain("4006381333948", server.Log);
+
+            // After Refresh, and after a second Enable with no Disable between, a read is handled once.
+            var scanner = BootstrapperContainer.Container.Resolve<IRuggedScanner>();
+            var reads = 0;
+            scanner.BarcodeScanned += (sender, args) => reads++;
+            Assert.DoesNotContain("--- toast", app.Do("tap Refresh", "hardware scan 4006381333955"));
+            scanner.Enable();
+            app.Do("hardware scan 4006381333962");
+            Assert.Equal(2, reads);
         }
 
         [Fact]
@@ -94,6 +106,13 @@ namespace EvmeTo.Tests.Host
             Assert.Contains("Maria Visser", app.Do("pedestal 4006381333931"));
             Assert.Contains("Refunded: do not admit", app.Do("pedestal 4006381333955"));
             Assert.Equal(new[] { "green", "red" }, leds);
+
+            // A heartbeat that no other follows is reported when the wait for the next one ends.
+            var heartbeats = 0;
+            BootstrapperContainer.Container.Resolve<IPedestalScanner>().HeartBitReceived += (sender, args) => heartbeats++;
+            Android.App.Application.Context.SendBroadcast(new Android.Content.Intent("com.bravitor.gt1.heartbeat"));
+            app.Do("wait 2");
+            Assert.Equal(1, heartbeats);
         }
 
         [Fact]

@@ -25,6 +25,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
         private BravitorAccessService _bravitorAccessService;
         private BravitorGT1HeartbeatReceiver IntentHeartbeatReceiver { get; set; }
         private CancellationTokenSource _heartbeatTokenSource = new CancellationTokenSource();
+        private bool _isReceiverRegistered;
 
         public BravitorGT1Scanner(ILogService logService)
         {
@@ -40,7 +41,12 @@ namespace EvmeTo.Droid.Scanning.Scanners
             _bravitorAccessService.StartProcessing();
 
             IntentHeartbeatReceiver ??= new BravitorGT1HeartbeatReceiver();
-            Xamarin.Essentials.Platform.AppContext.RegisterReceiver(IntentHeartbeatReceiver, intentFilter);
+            // Registered once until Disable, so a second Enable does not deliver each heartbeat twice.
+            if (!_isReceiverRegistered)
+            {
+                Xamarin.Essentials.Platform.AppContext.RegisterReceiver(IntentHeartbeatReceiver, intentFilter);
+                _isReceiverRegistered = true;
+            }
             IntentHeartbeatReceiver.HeartbeatReceived -= IntentHeartbeatReceiverOnHeartbeatReceived;
             IntentHeartbeatReceiver.HeartbeatReceived += IntentHeartbeatReceiverOnHeartbeatReceived;
 
@@ -57,6 +63,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
         {
             if (IntentHeartbeatReceiver != null)
             {
+                _isReceiverRegistered = false;
                 try
                 {
                     IntentHeartbeatReceiver.HeartbeatReceived -= IntentHeartbeatReceiverOnHeartbeatReceived;
@@ -95,6 +102,8 @@ namespace EvmeTo.Droid.Scanning.Scanners
                     _heartbeatTokenSource = new CancellationTokenSource();
                 }
                 await Task.Delay(TimeSpan.FromSeconds(1.5), _heartbeatTokenSource.Token);
+                // No heartbeat followed within the wait: this one is reported now.
+                HeartBitReceived?.Invoke(sender, EventArgs.Empty);
             }
             catch (OperationCanceledException)
             {

@@ -34,6 +34,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
         private readonly ILogService _logService;
         private readonly IDeviceService _deviceService;
         private ScannerSettings _previousScannerSettings;
+        private bool _isReceiverRegistered;
 
         #endregion
 
@@ -110,9 +111,12 @@ namespace EvmeTo.Droid.Scanning.Scanners
             IntentBarcodeDataReceiver.BarcodeScanned += IntentBarcodeDataReceiver_BarcodeScanned;
             IntentBarcodeDataReceiver.ReadFailed -= IntentBarcodeDataReceiver_ReadFailed;
             IntentBarcodeDataReceiver.ReadFailed += IntentBarcodeDataReceiver_ReadFailed;
-            // A new receiver registration happens on every Enable call even when the receiver
-            // already exists.
-            Xamarin.Essentials.Platform.AppContext.RegisterReceiver(IntentBarcodeDataReceiver, intentFilter);
+            // Registered once until Disable, so a second Enable does not deliver each read twice.
+            if (!_isReceiverRegistered)
+            {
+                Xamarin.Essentials.Platform.AppContext.RegisterReceiver(IntentBarcodeDataReceiver, intentFilter);
+                _isReceiverRegistered = true;
+            }
 
             OnConnectionStateChanged(Core.Scanning.Enums.ScannerConnectionState.Connected);
 
@@ -131,6 +135,7 @@ namespace EvmeTo.Droid.Scanning.Scanners
             // is no longer forwarded.
             if (IntentBarcodeDataReceiver != null)
             {
+                _isReceiverRegistered = false;
                 try
                 {
                     IntentBarcodeDataReceiver.BarcodeScanned -= IntentBarcodeDataReceiver_BarcodeScanned;
