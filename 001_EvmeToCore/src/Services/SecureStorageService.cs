@@ -8,7 +8,8 @@ using Xamarin.Essentials;
 namespace EvmeTo.Core.Services
 {
     /// <summary>
-    /// Like the keychain service, but a null value is stored as the JSON text "null", not removed.
+    /// Like the keychain service, but a null value is stored as the JSON text "null", not removed,
+    /// and a failed read throws.
     /// </summary>
     public class SecureStorageService : ISecureStorageService
     {
@@ -35,10 +36,11 @@ namespace EvmeTo.Core.Services
             {
                 var value = await GetValue(key);
                 // An empty or missing entry gives defaultValue. A stored "null" deserializes to
-                // default(T), not to defaultValue.
+                // default(T), not to defaultValue. A failed read throws, so that no caller takes it
+                // for a missing entry (and, for the database key, writes a new one over it).
                 return string.IsNullOrEmpty(value) ? defaultValue : JsonConvert.DeserializeObject<T>(value);
             }
-            catch (Exception ex)
+            catch (JsonException ex)
             {
                 LogError(ex);
             }
